@@ -1,0 +1,84 @@
+using System;
+using System.Text;
+using Enterprise.Configuration;
+using Enterprise.Configuration.CodeGenerationHelpers;
+using Enterprise.Configuration.Persistence;
+
+namespace Configuration.SecurityForExchange
+{
+    [Serializable]
+    [PersistenceGenerated]
+    public class ProductVersionSubsetGlobal : IProductVersionSubsetGlobal
+    {
+        [NonSerialized]
+        private Action SubsetAction = null;
+
+        [SuppressPropertyAudit]
+        public string AuditDataUserLogin
+        {
+            get
+            {
+                return this._AuditDataUserLogin;
+            }
+            set
+            {
+                this._AuditDataUserLogin = value;
+                CodeGenerationHelper.ValidateProperty(this, "AuditDataUserLogin");
+            }
+        }
+
+        [DefaultPropertyValue("0.0")]
+        public string ProductVersion
+        {
+            get
+            {
+                return this._ProductVersion;
+            }
+            set
+            {
+                this._ProductVersion = value;
+                if (this.SubsetAction != null) this.SubsetAction();
+                CodeGenerationHelper.ValidateProperty(this, "ProductVersion");
+            }
+        }
+
+        public override string ToString()
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.Append("ProductVersionSubsetGlobal(");
+            sb.Append("AuditDataUserLogin=");
+            sb.Append(this._AuditDataUserLogin);
+            sb.Append(',');
+            sb.Append("ProductVersion=");
+            sb.Append(this._ProductVersion);
+            sb.Append(',');
+            sb.Append(")");
+            return sb.ToString();
+        }
+
+        #region ISubsetBase Members
+
+        public bool Compare(ISubsetBase subset)
+        {
+            ProductVersionSubsetGlobal _subset = subset as ProductVersionSubsetGlobal;
+            if (_subset == null) return false;
+            if (!this._ProductVersion.Equals(_subset._ProductVersion)) return false;
+            return true;
+        }
+
+        public ISubsetBase Clone()
+        {
+            ProductVersionSubsetGlobal _clone = new ProductVersionSubsetGlobal();
+            _clone._AuditDataUserLogin = this._AuditDataUserLogin;
+            _clone._ProductVersion = this._ProductVersion;
+            return _clone;
+        }
+
+        #endregion
+
+        #region Private Fields
+        private string _ProductVersion = "0.0";
+        private string _AuditDataUserLogin = "";
+        #endregion
+    }
+}

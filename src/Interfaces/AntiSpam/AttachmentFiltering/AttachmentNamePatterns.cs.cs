@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using Enterprise.Configuration;
+using Enterprise.Configuration.CodeGenerationHelpers;
+using Enterprise.Configuration.Persistence;
+using Enterprise.Configuration.Subsets;
+
+// !!! ATTENTION !!! ATTENTION !!! ATTENTION !!!
+// !!!                                        !!!
+// !!! THIS IS AUTO-GENERATED CLASS           !!!
+// !!! DO NOT EDIT IT MANUALLY!               !!!
+// !!!                                        !!!
+// !!! ATTENTION !!! ATTENTION !!! ATTENTION !!!
+
+namespace Configuration.SecurityForExchange.AttachmentFiltering
+{
+	[Serializable]
+	[PersistenceGeneratedAttribute]
+	public class AttachmentNamePatterns
+		: IAttachmentNamePatterns
+		
+	{
+		private string _AuditDataUserLogin = "";
+		private ObjectList<String> _List = new ObjectList<String>();
+		
+		/// <summary>
+		/// The property contains an user name who did modifications.
+		/// </summary>
+		[SuppressPropertyAudit]
+		public String AuditDataUserLogin
+		{
+			get
+			{
+				return _AuditDataUserLogin;
+			}
+			set
+			{
+				_AuditDataUserLogin = value;
+				CodeGenerationHelper.ValidateProperty(this, "AuditDataUserLogin");
+			}
+		}// AuditDataUserLogin
+		
+		
+		public String[] List
+		{
+			get
+			{
+				return CodeGenerationHelper.ToArray(_List);
+			}
+			set
+			{
+				_List = CodeGenerationHelper.ToList(typeof(ObjectList<String>), value, SubsetAction);
+			}
+		}// List
+		
+		IList<String> IEntityList<String>.List
+		{
+			get
+			{
+				return _List;
+			}
+			set
+			{
+				CodeGenerationHelper.CheckValue(value, typeof(ObjectList<String>));
+				_List = (ObjectList<String>)value;
+
+				if (SubsetAction != null)
+				{
+					CodeGenerationHelper.SetActionOnModify(_List, SubsetAction);
+					SubsetAction();
+				}
+
+				CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.IEntityList<global::System.String>.List");
+			}
+		}// List
+		
+		[NonSerialized]
+		private Action SubsetAction;
+		
+		/// <summary>
+		/// Returns string representation of this subset
+		/// </summary>
+		/// <returns>string representation of this subset</returns>
+		public override string ToString()
+		{
+			StringBuilder sb = new StringBuilder();
+			sb.Append("AttachmentNamePatterns(");
+			sb.Append("AuditDataUserLogin=");
+			sb.Append(_AuditDataUserLogin);
+			sb.Append(',');
+			sb.Append("List=");
+			CodeGenerationHelper.CollectionToString(sb, _List);
+			sb.Append(',');
+			sb.Append(")");
+			return sb.ToString();
+		}// ToString
+		
+		/// <summary>
+		/// Compares with given subset
+		/// </summary>
+		/// <returns>true if equal</returns>
+		public bool Compare(ISubsetBase subset)
+		{
+			AttachmentNamePatterns tmp = subset as AttachmentNamePatterns;
+			if (tmp == null)
+			{
+				return false;
+			}
+			if (!CodeGenerationHelper.SequenceOfRegularsEqual(_List, tmp._List))
+			{
+				return false;
+			}
+			return true;
+		}// Compare
+		
+		/// <summary>
+		/// Creates copy of this subset with copies of all attributes
+		/// </summary>
+		/// <returns>copy of the subset</returns>
+		public ISubsetBase Clone()
+		{
+			AttachmentNamePatterns subset = new AttachmentNamePatterns();
+			subset._AuditDataUserLogin = _AuditDataUserLogin;
+			subset._List = CodeGenerationHelper.CloneList(_List, SubsetAction);
+			return subset;
+		}// Clone
+		
+	}// class AttachmentNamePatterns
+}

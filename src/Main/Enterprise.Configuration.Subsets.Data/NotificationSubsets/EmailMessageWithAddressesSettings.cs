@@ -1,0 +1,152 @@
+using System;
+using System.Text;
+using Enterprise.Configuration.CodeGenerationHelpers;
+using Enterprise.Configuration.Persistence;
+
+namespace Enterprise.Configuration.Subsets.Notifications
+{
+	[Serializable]
+	[PersistenceGenerated]
+	public class EmailMessageWithAddressesSettings : IEmailMessageWithAddressesSettings, IEmailMessageSettings, INotificationSettings, IAuditDataHolder, ISubsetBase
+	{
+		private string _AdditionalAddresses = "";
+		private string _SubjectTemplate = "";
+		private string _BodyTemplate = "";
+		private string _AuditDataUserLogin = "";
+		private bool _IsEnabled;
+
+		[NonSerialized]
+		private Action SubsetAction;
+
+		public EmailMessageWithAddressesSettings()
+		{
+		}
+
+		public string AdditionalAddresses
+		{
+			get { return _AdditionalAddresses; }
+			set
+			{
+				_AdditionalAddresses = value;
+				if (SubsetAction != null)
+				{
+					SubsetAction();
+				}
+				CodeGenerationHelper.ValidateProperty(this, "AdditionalAddresses");
+			}
+		}
+
+		[SuppressPropertyAudit]
+		public string AuditDataUserLogin
+		{
+			get { return _AuditDataUserLogin; }
+			set
+			{
+				_AuditDataUserLogin = value;
+				CodeGenerationHelper.ValidateProperty(this, "AuditDataUserLogin");
+			}
+		}
+
+		public string BodyTemplate
+		{
+			get { return _BodyTemplate; }
+			set
+			{
+				_BodyTemplate = value;
+				if (SubsetAction != null)
+				{
+					SubsetAction();
+				}
+				CodeGenerationHelper.ValidateProperty(this, "BodyTemplate");
+			}
+		}
+
+		public bool IsEnabled
+		{
+			get { return _IsEnabled; }
+			set
+			{
+				_IsEnabled = value;
+				if (SubsetAction != null)
+				{
+					SubsetAction();
+				}
+				CodeGenerationHelper.ValidateProperty(this, "IsEnabled");
+			}
+		}
+
+		public string SubjectTemplate
+		{
+			get { return _SubjectTemplate; }
+			set
+			{
+				_SubjectTemplate = value;
+				if (SubsetAction != null)
+				{
+					SubsetAction();
+				}
+				CodeGenerationHelper.ValidateProperty(this, "SubjectTemplate");
+			}
+		}
+
+		public override string ToString()
+		{
+			StringBuilder builder = new StringBuilder();
+			builder.Append("EmailMessageWithAddressesSettings(");
+			builder.Append("AdditionalAddresses=");
+			builder.Append(_AdditionalAddresses);
+			builder.Append(',');
+			builder.Append("AuditDataUserLogin=");
+			builder.Append(_AuditDataUserLogin);
+			builder.Append(',');
+			builder.Append("BodyTemplate=");
+			builder.Append(_BodyTemplate);
+			builder.Append(',');
+			builder.Append("IsEnabled=");
+			builder.Append(_IsEnabled);
+			builder.Append(',');
+			builder.Append("SubjectTemplate=");
+			builder.Append(_SubjectTemplate);
+			builder.Append(',');
+			builder.Append(")");
+			return builder.ToString();
+		}
+
+		public bool Compare(ISubsetBase subset)
+		{
+			EmailMessageWithAddressesSettings other = subset as EmailMessageWithAddressesSettings;
+			if (other == null)
+			{
+				return false;
+			}
+			if (!_AdditionalAddresses.Equals(other._AdditionalAddresses))
+			{
+				return false;
+			}
+			if (!_BodyTemplate.Equals(other._BodyTemplate))
+			{
+				return false;
+			}
+			if (!_IsEnabled.Equals(other._IsEnabled))
+			{
+				return false;
+			}
+			if (!_SubjectTemplate.Equals(other._SubjectTemplate))
+			{
+				return false;
+			}
+			return true;
+		}
+
+		public ISubsetBase Clone()
+		{
+			EmailMessageWithAddressesSettings copy = new EmailMessageWithAddressesSettings();
+			copy._AdditionalAddresses = _AdditionalAddresses;
+			copy._AuditDataUserLogin = _AuditDataUserLogin;
+			copy._BodyTemplate = _BodyTemplate;
+			copy._IsEnabled = _IsEnabled;
+			copy._SubjectTemplate = _SubjectTemplate;
+			return copy;
+		}
+	}
+}
