@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Linq;
-using Enterprise.Exceptions;
 
 using Enterprise.Configuration;
 using Enterprise.Configuration.CodeGenerationHelpers;
-using Enterprise.Configuration.Constraints;
-using Enterprise.Configuration.FaultTolerance;
 using Enterprise.Configuration.Persistence;
 
 namespace Enterprise.Configuration.Subsets.TestSubsets

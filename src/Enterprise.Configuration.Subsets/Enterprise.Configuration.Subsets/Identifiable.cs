@@ -4,11 +4,8 @@ namespace Enterprise.Configuration.Subsets
     using System.Text;
     using Enterprise.Resources;
     using Enterprise.Resources.Validation.Messages;
-    using Enterprise.Eal.Logging;
-    using Enterprise.Configuration.Log;
     using Enterprise.Configuration.CodeGenerationHelpers;
     using Enterprise.Configuration.Persistence;
-    using Enterprise.Configuration.Mail;
 
     /// <summary>
     /// Structure <c>Identifiable</c> is used to pass object id of some registry object

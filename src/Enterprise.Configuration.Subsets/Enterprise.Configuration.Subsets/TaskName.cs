@@ -4,12 +4,9 @@ namespace Enterprise.Configuration.Subsets
     using System.Text;
     using Enterprise.Resources;
     using Enterprise.Resources.Validation.Messages;
-    using Enterprise.Eal.Logging;
-    using Enterprise.Configuration.Log;
     using Enterprise.Configuration.CodeGenerationHelpers;
     using Enterprise.Configuration.Persistence;
     using Enterprise.Configuration.Subsets;
-    using Enterprise.Configuration.Mail;
 
     /// <summary>
     /// Structure <c>TaskName</c> is used to represent task name, which are lists fields name used to get reporting data of execute report generation task by task server.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
-using System.Data.SqlClient;
 using System.Collections;
 using Enterprise.Configuration;
 using Enterprise.Configuration.Persistence;

@@ -1,6 +1,5 @@
 using System;
 using System.Data.Common;
-using System.Data.SqlClient;
 using Enterprise.Configuration;
 using Enterprise.Configuration.Persistence;
 using Enterprise.Configuration.CodeGenerationHelpers;

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Configuration.SecurityForExchange.GlobalStorage
+{
+    public interface IGlobalListSubset<T>
+    {
+        ICollection<T> LocalSubsets { get; set; }
+    }
+}

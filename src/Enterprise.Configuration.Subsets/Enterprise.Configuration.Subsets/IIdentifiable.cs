@@ -1,0 +1,7 @@
+namespace Enterprise.Configuration.Subsets
+{
+    public interface IIdentifiable : IAuditDataHolder
+    {
+        string Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Configuration.Subsets
+{
+    public interface ITaskName : IAuditDataHolder
+    {
+        string Name { get; set; }
+    }
+}

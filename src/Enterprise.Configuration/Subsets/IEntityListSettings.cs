@@ -1,0 +1,6 @@
+namespace Enterprise.Configuration.Subsets
+{
+    public interface IEntityListSettings<T>
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Configuration.Subsets.TestSubsets
+{
+    public interface IPartCloneTestSubsetPart : IAuditDataHolder
+    {
+        string String { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Configuration.Subsets.TestSubsets
+{
+    public interface IValidationSubsetPart : IAuditDataHolder
+    {
+        int IntValue { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Configuration.Subsets.TestSubsets
+{
+    public enum TestEnum
+    {
+        First = 0
+    }
+}

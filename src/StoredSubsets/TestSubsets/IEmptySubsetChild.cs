@@ -1,0 +1,6 @@
+namespace Enterprise.Configuration.Subsets.TestSubsets
+{
+    public interface IEmptySubsetChild : ITestSubset
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Enterprise.Configuration.Subsets.TestSubsets
+{
+    public interface IStringListSubset : IAuditDataHolder
+    {
+        IList<string> MyList { get; set; }
+    }
+}
