@@ -24,7 +24,7 @@ namespace Enterprise.Configuration.CodeGenerationHelpers
         public static void ValidateProperty(object subset, string propertyName)
         {
             string name = propertyName.Replace("global::", "");
-            PropertyInfo property = Hierarchy(subset.GetType()).Select(type => type.GetProperty(name, Members)).FirstOrDefault(found => found != null);
+            PropertyInfo property = Hierarchy(subset.GetType()).SelectMany(type => type.GetProperties(Members)).FirstOrDefault(found => found.Name.Replace("global::", "") == name);
             if (property == null)
             {
                 throw new ArgumentException(subset.GetType().Name + " has no property " + propertyName + ".", "propertyName");

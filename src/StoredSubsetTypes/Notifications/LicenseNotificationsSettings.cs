@@ -8,12 +8,9 @@ using Enterprise.Configuration.Subsets;
 using Enterprise.Configuration.Subsets.Notifications;
 using Enterprise.Configuration.Subsets.Validation;
 
-using Enterprise.Configuration.Security.SerializationChecking;
 using Enterprise.Configuration.Persistence;
 using Enterprise.Configuration.Validation;
-using Enterprise.Diagnostics;
 using System.Xml.XPath;
-using Enterprise.Configuration.Interfaces;
 using System.Text;
 using Configuration.SecurityForExchange.Notifications;
 

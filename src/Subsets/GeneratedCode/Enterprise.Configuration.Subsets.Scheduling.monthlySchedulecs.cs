@@ -4,10 +4,7 @@ namespace Enterprise.Configuration.Subsets.Scheduling
 	using System.Data.Common;
 	using System.Text;
 	using Enterprise.Configuration.Persistence;
-	using Enterprise.Configuration.Validation.Client;
 	using Enterprise.Configuration.Validation;
-	using Enterprise.Configuration.Validation.Rules;
-	using Enterprise.Configuration.Validation.Visitors;
 	using Enterprise.Common;
 	using Enterprise.Configuration.CodeGenerationHelpers;
 	using XSystem = System;

@@ -9,13 +9,10 @@ using Enterprise.Configuration.Subsets.Updates;
 using Enterprise.Configuration.Subsets.Validation;
 using Configuration.SecurityForExchange.GlobalStorage;
 
-using Enterprise.Configuration.Security.SerializationChecking;
 using Enterprise.Configuration.Persistence;
 using Enterprise.Configuration.Validation;
-using Enterprise.Diagnostics;
 using System.Xml.XPath;
 using System.Collections.Generic;
-using Enterprise.Configuration.Interfaces;
 using System.Text;
 using Configuration.SecurityForExchange.Updates;
 

@@ -4,13 +4,10 @@ namespace Enterprise.Configuration.Subsets.Statistics
     using System.Text;
     using Enterprise.Resources;
     using Enterprise.Resources.Validation.Messages;
-    using Enterprise.Eal.Logging;
-    using Enterprise.Configuration.Log;
     using Enterprise.Configuration.CodeGenerationHelpers;
     using Enterprise.Configuration.Persistence;
     using Enterprise.Configuration.Subsets;
     using Enterprise.Configuration.Subsets.Statistics;
-    using Enterprise.Configuration.Mail;
     using Enterprise.Configuration.Validation;
     using Enterprise.Configuration.Subsets.Notifications;
 

@@ -333,3 +333,20 @@ namespace Enterprise.Configuration.Subsets.Miscellaneous
         }
     }
 }
+
+namespace Enterprise.Configuration.Subsets.Miscellaneous
+{
+    public interface IDebuggingSettings : IAuditDataHolder
+    {
+        bool CreateCrashDumpOnUnhandledExceptions { get; set; }
+        bool DoProvideFileExtensionToIsys { get; set; }
+        bool IsAllComplianceCategoriesShouldBeUsed { get; set; }
+        bool IsAntiPhishingSilentDetectEnabled { get; set; }
+        bool IsDebugModeEnabled { get; set; }
+        bool IsDlpActiveCategoryListAppliedSynchronously { get; set; }
+        bool IsSafeScanModeEnabled { get; set; }
+        bool IsVsapiInterceptorEnabled { get; set; }
+        System.Guid LogFilesRotationHandlerGuid { get; set; }
+        bool UseLastInstallationData { get; set; }
+    }
+}

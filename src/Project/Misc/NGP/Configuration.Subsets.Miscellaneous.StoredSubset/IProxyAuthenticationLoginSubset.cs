@@ -104,3 +104,11 @@ namespace Enterprise.Configuration.Subsets.Miscellaneous
         }
     }
 }
+
+namespace Enterprise.Configuration.Subsets.Miscellaneous
+{
+    public interface IProxyAuthenticationLoginSubset : IAuditDataHolder
+    {
+        string Value { get; set; }
+    }
+}

@@ -105,3 +105,11 @@ namespace Enterprise.Configuration.Subsets.Miscellaneous
         }
     }
 }
+
+namespace Enterprise.Configuration.Subsets.Miscellaneous
+{
+    public interface IProxyAuthenticationPasswordSubset : IAuditDataHolder
+    {
+        string Value { get; set; }
+    }
+}

@@ -206,3 +206,15 @@ namespace Enterprise.Configuration.Subsets.Miscellaneous
         }
     }
 }
+
+namespace Enterprise.Configuration.Subsets.Miscellaneous
+{
+    public interface IProxySettings2 : IAuditDataHolder
+    {
+        bool BypassProxyForLocalAddresses { get; set; }
+        string ProxyAddress { get; set; }
+        int ProxyPort { get; set; }
+        bool UseProxy { get; set; }
+        bool UseProxyAuthentication { get; set; }
+    }
+}

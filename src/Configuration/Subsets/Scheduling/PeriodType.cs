@@ -1,0 +1,6 @@
+namespace Enterprise.Common.Scheduling
+{
+    public enum PeriodType
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Enterprise.Configuration;
+
+namespace Configuration.SecurityForExchange.Updates
+{
+    public interface IAntispamUpdaterTransactionSubset : IAuditDataHolder
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Enterprise.Configuration.Subsets.Updates
+{
+    public interface IAntivirusUpdateStatusSubset : IAuditDataHolder
+    {
+    }
+}

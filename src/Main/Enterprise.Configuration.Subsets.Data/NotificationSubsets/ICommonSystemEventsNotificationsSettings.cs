@@ -1,0 +1,7 @@
+namespace Enterprise.Configuration.Subsets.Notifications
+{
+    public interface ICommonSystemEventsNotificationsSettings : IAuditDataHolder
+    {
+        bool DoSendToAdministrator { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Configuration.Subsets.Notifications
+{
+    public interface IEmailMessageSettings : IAuditDataHolder
+    {
+        string SubjectTemplate { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Enterprise.Configuration.Subsets.Statistics
+{
+    public enum ReportGenerationTaskScheduleType
+    {
+    }
+}

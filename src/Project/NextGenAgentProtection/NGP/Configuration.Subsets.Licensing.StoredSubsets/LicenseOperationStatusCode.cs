@@ -1,0 +1,6 @@
+namespace Enterprise.Eka.Interfaces.Licensing
+{
+    public enum LicenseOperationStatusCode
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Enterprise.Configuration;
+
+namespace Configuration.SecurityForExchange.Notifications
+{
+    public interface ISystemEventsNotificationsSettings : IAuditDataHolder
+    {
+        string AdditionalAddresses { get; set; }
+        bool DoSaveToEventLog { get; set; }
+        bool DoSendToAdditionalAddresses { get; set; }
+        bool DoSendToAdministrator { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Enterprise.Configuration.Subsets.Notifications
+{
+    public interface IAdditionalEmailAddressesSettings : IAuditDataHolder
+    {
+        string AdditionalEmailAddresses { get; set; }
+        bool SendToAdditionalEmailAddresses { get; set; }
+    }
+}

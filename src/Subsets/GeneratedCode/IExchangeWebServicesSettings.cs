@@ -1,0 +1,7 @@
+namespace Enterprise.Configuration.Subsets.EmailSendingSettings
+{
+    public interface IExchangeWebServicesSettings : IAuditDataHolder
+    {
+        string WebServiceAddress { get; set; }
+    }
+}
