@@ -5,11 +5,8 @@ namespace Enterprise.Configuration.Subsets
     using System.Collections.Generic;
     using Enterprise.Resources;
     using Enterprise.Resources.Validation.Messages;
-    using Enterprise.Eal.Logging;
-    using Enterprise.Configuration.Log;
     using Enterprise.Configuration.CodeGenerationHelpers;
     using Enterprise.Configuration.Persistence;
-    using Enterprise.Configuration.Mail;
     using Enterprise.Configuration.Validation;
 
     /// <summary>

@@ -1,0 +1,6 @@
+namespace Configuration.SecurityForExchange.Antispam.BusinessRules
+{
+    public interface IAntispamPerformanceSettings3 : IAntispamPerformanceSettings2
+    {
+    }
+}

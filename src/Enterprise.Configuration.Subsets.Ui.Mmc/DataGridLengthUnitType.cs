@@ -1,0 +1,6 @@
+namespace Enterprise.Configuration.Subsets.Ui.Mmc
+{
+    public enum DataGridLengthUnitType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Enterprise.Configuration.Subsets.Ui.Mmc
+{
+    public interface IStoredColumnSettingsListSubset : IItemsSubset<IStoredColumnSettings>, IAuditDataHolder
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Configuration.Subsets.Ksn
+{
+    public interface IKsnConnectionSettings : IAuditDataHolder
+    {
+        bool UseProxy { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Configuration.SecurityForExchange.Ksn
+{
+    public enum KsnCloudType
+    {
+        Kc = 0,
+        KsnpCloud
+    }
+}

@@ -1,0 +1,8 @@
+using Enterprise.Configuration;
+
+namespace Configuration.SecurityForExchange.Antispam.Engine
+{
+    public interface IAntispamWhitelistViewAspectSubset : IAuditDataHolder
+    {
+    }
+}

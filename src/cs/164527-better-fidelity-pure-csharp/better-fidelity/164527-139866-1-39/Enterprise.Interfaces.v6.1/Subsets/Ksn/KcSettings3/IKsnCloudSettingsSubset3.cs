@@ -1,0 +1,12 @@
+using Enterprise.Configuration;
+
+namespace Configuration.SecurityForExchange.Ksn
+{
+    public interface IKsnCloudSettingsSubset3 : IAuditDataHolder
+    {
+        KsnCloudType KsnCloudType { get; set; }
+        System.Collections.Generic.IList<byte> KcPrivateXms { get; set; }
+        System.Collections.Generic.IList<byte> KhPrivateXms { get; set; }
+        System.Collections.Generic.IList<byte> KsncliPrivateDat { get; set; }
+    }
+}

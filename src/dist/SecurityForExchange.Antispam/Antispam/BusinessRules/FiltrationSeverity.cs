@@ -1,0 +1,7 @@
+namespace Configuration.SecurityForExchange.Antispam.BusinessRules
+{
+    public enum FiltrationSeverity
+    {
+        medium
+    }
+}

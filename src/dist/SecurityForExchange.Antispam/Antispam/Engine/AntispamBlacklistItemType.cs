@@ -1,0 +1,6 @@
+namespace Configuration.SecurityForExchange.Antispam.Engine
+{
+    public enum AntispamBlacklistItemType
+    {
+    }
+}
