@@ -1,5 +1,4 @@
 using Configuration.SecurityForExchange.ScanExcludedItem;
-using Configuration.Subsets;
 using Enterprise.Configuration;
 using Enterprise.Configuration.CodeGenerationHelpers;
 using Enterprise.Configuration.Persistence;

@@ -1,4 +1,3 @@
-using Configuration.Subsets;
 using Enterprise.Configuration;
 using Enterprise.Configuration.CodeGenerationHelpers;
 using Enterprise.Configuration.Persistence;

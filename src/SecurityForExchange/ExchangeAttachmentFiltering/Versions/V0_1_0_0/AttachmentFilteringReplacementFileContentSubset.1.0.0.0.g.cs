@@ -7,9 +7,6 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering {
 	using Enterprise;
 	using Enterprise.Configuration.Subsets;
 	using Enterprise.Configuration.Persistence;
-	using Enterprise.Configuration.SubsetPropagation;
-	using Enterprise.Configuration.Helpers;
-	using Enterprise.Configuration.Ui;
 
 	#region AttachmentFilteringReplacementFileContentSubset
     /// <summary cref="IAttachmentFilteringReplacementFileContentSubset" />

@@ -1,0 +1,6 @@
+namespace Configuration.SecurityForExchange.AttachmentFiltering
+{
+    public enum AttachmentFilteringAction
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using Enterprise.Configuration;
+
+namespace Configuration.SecurityForExchange.AttachmentFiltering
+{
+    public interface IAttachmentFilteringKeywords : IAuditDataHolder
+    {
+        Boolean Enabled { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using Enterprise.Configuration;
+
+namespace Configuration.SecurityForExchange.Antivirus
+{
+    public interface IAntivirusReplacementFileContentSubset : IAuditDataHolder
+    {
+    }
+}

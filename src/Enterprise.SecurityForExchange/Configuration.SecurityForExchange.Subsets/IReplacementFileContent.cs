@@ -1,0 +1,9 @@
+using Enterprise.Configuration;
+
+namespace Configuration.SecurityForExchange
+{
+    public interface IReplacementFileContent : IAuditDataHolder
+    {
+        string Content { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Configuration.SecurityForExchange.Antivirus
+{
+    public enum AntivirusRestrictedAction
+    {
+        None = 0,
+        Skip = 0,
+        Remove
+    }
+}

@@ -1,0 +1,12 @@
+namespace Configuration.SecurityForExchange.Antivirus
+{
+    public enum AntivirusAction
+    {
+        AttachmentProtected,
+        CleanOrDelete,
+        Disabled,
+        Infected,
+        MessageBodyProtected,
+        Quarantine
+    }
+}

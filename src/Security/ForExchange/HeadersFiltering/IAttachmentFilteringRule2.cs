@@ -1,0 +1,7 @@
+namespace Configuration.SecurityForExchange.AttachmentFiltering
+{
+    public interface IAttachmentFilteringRule2 : IAttachmentFilteringRule
+    {
+        IAttachmentFilteringKeywords Keywords { get; set; }
+    }
+}

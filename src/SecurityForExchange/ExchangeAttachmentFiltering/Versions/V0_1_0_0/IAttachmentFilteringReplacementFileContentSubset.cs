@@ -1,0 +1,8 @@
+using Enterprise.Configuration;
+
+namespace Configuration.SecurityForExchange.AttachmentFiltering
+{
+    public interface IAttachmentFilteringReplacementFileContentSubset : IAuditDataHolder
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Configuration.SecurityForExchange.Antivirus
+{
+    public enum BackgroundScanningScheduleType
+    {
+        EveryDay = 0
+    }
+}

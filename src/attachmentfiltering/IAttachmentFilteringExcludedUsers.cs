@@ -1,0 +1,9 @@
+using Enterprise.Configuration;
+
+namespace Configuration.SecurityForExchange.AttachmentFiltering
+{
+    public interface IAttachmentFilteringExcludedUsers : IAuditDataHolder
+    {
+        bool Enabled { get; set; }
+    }
+}
