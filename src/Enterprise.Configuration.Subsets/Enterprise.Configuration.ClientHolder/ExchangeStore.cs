@@ -4,11 +4,8 @@ namespace Enterprise.Configuration.ClientHolder.Helpers
     using System.Text;
     using Enterprise.Resources;
     using Enterprise.Resources.Validation.Messages;
-    using Enterprise.Eal.Logging;
-    using Enterprise.Configuration.Log;
     using Enterprise.Configuration.CodeGenerationHelpers;
     using Enterprise.Configuration.Persistence;
-    using Enterprise.Configuration.Mail;
     using Enterprise.Configuration.Subsets;
 
     /// <summary>

@@ -128,3 +128,12 @@ namespace Enterprise.Configuration.Subsets.Licensing
         }
     }
 }
+
+namespace Enterprise.Configuration.Subsets.Licensing
+{
+    public interface ILicensingDebuggingSettingsSubset : IAuditDataHolder
+    {
+        System.DateTime Date { get; set; }
+        bool IsDebugModeEnabled { get; set; }
+    }
+}

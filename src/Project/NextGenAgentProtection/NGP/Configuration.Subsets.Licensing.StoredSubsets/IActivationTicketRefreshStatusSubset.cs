@@ -130,3 +130,12 @@ namespace Enterprise.Configuration.Subsets.Licensing
         }
     }
 }
+
+namespace Enterprise.Configuration.Subsets.Licensing
+{
+    public interface IActivationTicketRefreshStatusSubset : IAuditDataHolder
+    {
+        System.DateTime LastCheckDate { get; set; }
+        Enterprise.Eka.Interfaces.Licensing.LicenseOperationStatusCode LastStatusCode { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Configuration.Subsets.Ui.Mmc.Presentation
+{
+    public interface IMmcLoggerSubset : IAuditDataHolder
+    {
+        bool Enabled { get; set; }
+    }
+}

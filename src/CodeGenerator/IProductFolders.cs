@@ -1,0 +1,7 @@
+namespace Enterprise.Configuration.Subsets.Subsets
+{
+    public interface IProductFolders : IAuditDataHolder
+    {
+        global::System.String DataFolderPath { get; set; }
+    }
+}

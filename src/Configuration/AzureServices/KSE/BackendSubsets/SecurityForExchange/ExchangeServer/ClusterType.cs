@@ -1,0 +1,6 @@
+namespace ClusterAwareness.Interfaces
+{
+    public enum ClusterType
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using Enterprise.Configuration;
+
+namespace Configuration.SecurityForExchange.ExchangeServer
+{
+    public interface IExchangeMailboxCountSubset : IAuditDataHolder
+    {
+        int Count { get; set; }
+        bool IsValid { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using Enterprise.Configuration;
+
+namespace Configuration.SecurityForExchange.ExchangeServer
+{
+    public interface IServerProductInstallationList3 : IAuditDataHolder
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Enterprise.Eka.Interfaces.Licensing
+{
+    public enum FunctionalityLevel
+    {
+        FULL,
+        Low
+    }
+}

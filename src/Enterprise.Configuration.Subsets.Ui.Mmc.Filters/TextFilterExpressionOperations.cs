@@ -1,0 +1,6 @@
+namespace Enterprise.Configuration.Subsets.Ui.Mmc.Filters
+{
+    public enum TextFilterExpressionOperations
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Enterprise.Configuration.ClientHolder.Helpers
+{
+    public enum ExchangeStoreType
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using Enterprise.Configuration;
+
+namespace Configuration.SecurityForExchange.Diagnostics
+{
+    public interface IModuleDiagnosticsSubset : IAuditDataHolder
+    {
+        string ErrorMessage { get; set; }
+        bool IsModuleWorkingCorrectly { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Configuration.Subsets.Diagnostics
+{
+    public interface IProcessCrashSubset : IAuditDataHolder
+    {
+        bool IsProcessCrashed { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Configuration.SecurityForExchange.Profiles
+{
+    public enum ProfileCentralizationEnvironment
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Enterprise.Configuration.Subsets.DeploymentInformation
+{
+    public interface IDeploymentInformation : IAuditDataHolder
+    {
+        ICollection<IComponentInformation> Components { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using Enterprise.Configuration;
+
+namespace Configuration.SecurityForExchange
+{
+    public interface IKseDebuggingSettings : IAuditDataHolder
+    {
+        Boolean IsFreezeOutprocRunEnable { get; set; }
+    }
+}

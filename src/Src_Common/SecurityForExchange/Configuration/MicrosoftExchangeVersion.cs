@@ -1,0 +1,6 @@
+namespace Configuration.SecurityForExchange
+{
+    public enum MicrosoftExchangeVersion
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Enterprise.Configuration;
+
+namespace Configuration.SecurityForExchange.Backup
+{
+    public interface IBackupReleaseAsIsPublicKeyListSubset : IAuditDataHolder
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using Enterprise.Configuration;
+
+namespace Configuration.SecurityForExchange.ExchangeAuthentication
+{
+    public interface IExchangeAuthenticationLoginSubset : IAuditDataHolder
+    {
+        string Value { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Configuration.SecurityForExchange.Backup
+{
+    public enum NumberEqualityFilterExpressionOperations
+    {
+    }
+}
