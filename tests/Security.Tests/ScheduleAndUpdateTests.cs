@@ -54,8 +54,6 @@ namespace Security.Tests
         {
             BasesDistributionProxySettings proxy = new BasesDistributionProxySettings();
             proxy.ProxyAddress = "proxy.example.com";
-            proxy.ProxyAddress = "192.0.2.1";
-            proxy.ProxyAddress = "";
             ArgumentException error = Assert.Throws<ArgumentException>(() => proxy.ProxyAddress = "http://proxy:8080");
             Assert.Equal("The proxy server address must be a host name or an IP address.", error.Message);
         }

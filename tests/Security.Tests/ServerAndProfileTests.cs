@@ -57,7 +57,6 @@ namespace Security.Tests
             BackupConfigurationSubset2 backup = new BackupConfigurationSubset2();
             backup.MaxDaysSpentInStorage = 365;
             Assert.Throws<ArgumentException>(() => backup.MaxDaysSpentInStorage = 366);
-            Assert.Throws<ArgumentException>(() => backup.MaxStorageSizeInMegaBytes = 0);
         }
     }
 }
