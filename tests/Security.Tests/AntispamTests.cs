@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using Configuration.SecurityForExchange;
 using Configuration.SecurityForExchange.Antispam.BusinessRules;
 using Configuration.SecurityForExchange.Antispam.Engine;
+using Enterprise.Configuration;
 using Enterprise.Configuration.CodeGenerationHelpers;
 using Enterprise.Configuration.Subsets;
+using Enterprise.Configuration.Subsets.Ksn;
 using Xunit;
 
 namespace Security.Tests
@@ -56,6 +59,14 @@ namespace Security.Tests
             Assert.Throws<ArgumentException>(() => settings.TimeoutInSeconds = 0);
             settings.TimeoutInSeconds = 60;
             Assert.Equal(60, settings.TimeoutInSeconds);
+        }
+
+        [Fact]
+        public void KsnSettings_NameTheirPropertiesFromTheKsnResource()
+        {
+            PropertyUserFriendlyNameAttribute name = typeof(KsnSettings).GetProperty("UseCloud").GetCustomAttribute<PropertyUserFriendlyNameAttribute>();
+            object text = name.ResourceType.GetProperty(name.UserFriendlyName, BindingFlags.Public | BindingFlags.Static).GetValue(null);
+            Assert.Equal("Use KSN", text);
         }
     }
 }
