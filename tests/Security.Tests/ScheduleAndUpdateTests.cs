@@ -59,9 +59,14 @@ namespace Security.Tests
         }
 
         [Fact]
-        public void PeriodicalSchedule_RefusesAPeriodTypeThatIsNoMemberOfItsEnum()
+        public void PeriodicalSchedule_TakesItsStartingPeriodTypeAndRefusesOneThatIsNoMemberOfItsEnum()
         {
             PeriodicalScheduleSubset schedule = new PeriodicalScheduleSubset();
+            schedule.TimesPerPeriod = 4;
+            Assert.Equal(4, schedule.TimesPerPeriod);
+            UpdaterTaskSettings settings = new UpdaterTaskSettings();
+            settings.PeriodicalSchedule = schedule;
+            Assert.Same(schedule, settings.PeriodicalSchedule);
             ArgumentException error = Assert.Throws<ArgumentException>(() => schedule.PeriodType = (PeriodType)42);
             Assert.Contains("PeriodicalScheduleSubset", error.Message);
         }
