@@ -825,6 +825,7 @@ namespace Enterprise.Configuration.Subsets.Subsets {
       set {
         _DeploymentInformation = value;
         if (SubsetAction != null) {
+          CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(_DeploymentInformation, SubsetAction);
           SubsetAction();
         }
         global::Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Subsets.IConnectedServerDetails.DeploymentInformation");
