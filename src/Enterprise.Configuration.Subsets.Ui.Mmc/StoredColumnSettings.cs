@@ -90,7 +90,7 @@ CodeGenerationHelper.ValidateProperty(this, "Name");
 			set 
 			{ 
 				_Width = value; 
-				if (this.SubsetAction != null) { SubsetAction(); }
+				if (this.SubsetAction != null) { CodeGenerationHelper.SetActionOnModify(_Width, this.SubsetAction); SubsetAction(); }
 				
 CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Ui.Mmc.IStoredColumnSettings.Width");
 			}
