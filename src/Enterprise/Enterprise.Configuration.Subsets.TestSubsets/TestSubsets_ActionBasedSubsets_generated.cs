@@ -111,6 +111,7 @@ namespace Enterprise.Configuration.Subsets.TestSubsets
 				_Subset = value;
 				if (this.SubsetAction != null)
 				{
+					global::Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(_Subset, this.SubsetAction);
 					this.SubsetAction();
 				}
 				global::Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.TestSubsets.ISubsetPart1.Subset");
