@@ -60,7 +60,7 @@ namespace Enterprise.Configuration.Subsets.Miscellaneous
                     strBuilder.Append("AuditDataUserLogin=");
                     strBuilder.Append(this._AuditDataUserLogin);strBuilder.Append(',');
                  strBuilder.Append("Value=");
-                 strBuilder.Append(this._Value);strBuilder.Append(',');
+                 strBuilder.Append(string.IsNullOrEmpty(this._Value) ? this._Value : "***");strBuilder.Append(',');
                      strBuilder.Append(")");
             return strBuilder.ToString();
         }
