@@ -244,7 +244,7 @@ namespace Enterprise.Configuration.Subsets.TestSubsets
 			if (!_IntValue.Equals(other._IntValue)) {
 				return false;
 			}
-			if (!_StringValue.Equals(other._StringValue)) {
+			if (!string.Equals(_StringValue, other._StringValue)) {
 				return false;
 			}
 			if (!_Subset.Compare(other._Subset)) {
