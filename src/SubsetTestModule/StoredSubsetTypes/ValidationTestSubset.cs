@@ -170,7 +170,7 @@ namespace Enterprise.Configuration.Subsets.TestSubsets{
 	 		if(other==null) return false;
 			if(!_DoubleValue.Equals(other._DoubleValue)) return false;
 			if(!_IntValue.Equals(other._IntValue)) return false;
-			if(!_StringValue.Equals(other._StringValue)) return false;
+			if(!string.Equals(_StringValue, other._StringValue)) return false;
 			if(!_SubsetPart.Compare(other._SubsetPart)) return false;
 			if(!CodeGenerationHelper.SequenceOfRegularsEqual(_DoubleList,other._DoubleList)) return false;
 			if(!CodeGenerationHelper.SequenceOfSubsetsEqual(_SubsetPartsList,other._SubsetPartsList)) return false;
