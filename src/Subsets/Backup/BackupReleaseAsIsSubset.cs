@@ -62,7 +62,7 @@ namespace Configuration.SecurityForExchange.Backup
       StringBuilder result = new StringBuilder();
       result.Append("BackupReleaseAsIsSubset(");
       result.Append("AuditDataUserLogin="); result.Append(_AuditDataUserLogin); result.Append(',');
-      result.Append("MessageSignKey="); CodeGenerationHelper.CollectionToString<Byte>(result, _MessageSignKey); result.Append(',');
+      result.Append("MessageSignKey="); result.Append("***"); result.Append(',');
       result.Append(")");
       return result.ToString();
     }
