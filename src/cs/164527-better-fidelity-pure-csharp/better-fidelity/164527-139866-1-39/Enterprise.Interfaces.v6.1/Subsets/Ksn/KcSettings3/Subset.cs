@@ -174,13 +174,13 @@ namespace Configuration.SecurityForExchange.Ksn
             _parameterString.Append(this._KsnCloudType);
             _parameterString.Append(",");
             _parameterString.Append("KcPrivateXms=");
-            Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.CollectionToString(_parameterString, this._KcPrivateXms);
+            _parameterString.Append("***");
             _parameterString.Append(",");
             _parameterString.Append("KhPrivateXms=");
-            Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.CollectionToString(_parameterString, this._KhPrivateXms);
+            _parameterString.Append("***");
             _parameterString.Append(",");
             _parameterString.Append("KsncliPrivateDat=");
-            Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.CollectionToString(_parameterString, this._KsncliPrivateDat);
+            _parameterString.Append("***");
             _parameterString.Append(",");
             _parameterString.Append(")");
             return _parameterString.ToString();
