@@ -71,6 +71,7 @@ namespace Configuration.SecurityForExchange.Antivirus
 				_ExcludedEmailAddresses = value;
 				if (SubsetAction != null)
 				{
+					CodeGenerationHelper.SetActionOnModify(this._ExcludedEmailAddresses, SubsetAction);
 					SubsetAction();
 				}
 				CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Antivirus.IBulkMessagesFilteringSettings.ExcludedEmailAddresses");

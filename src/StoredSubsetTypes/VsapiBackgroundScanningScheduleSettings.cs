@@ -72,6 +72,7 @@ namespace Configuration.SecurityForExchange.Antivirus
 				_EveryDaySchedule = value;
 				if (SubsetAction != null)
 				{
+					CodeGenerationHelper.SetActionOnModify(this._EveryDaySchedule, SubsetAction);
 					SubsetAction();
 				}
 				CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Antivirus.IVsapiBackgroundScanningScheduleSettings.EveryDaySchedule");
@@ -103,6 +104,7 @@ namespace Configuration.SecurityForExchange.Antivirus
 				_SelectedDaysSchedule = value;
 				if (SubsetAction != null)
 				{
+					CodeGenerationHelper.SetActionOnModify(this._SelectedDaysSchedule, SubsetAction);
 					SubsetAction();
 				}
 				CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Antivirus.IVsapiBackgroundScanningScheduleSettings.SelectedDaysSchedule");
@@ -134,6 +136,7 @@ namespace Configuration.SecurityForExchange.Antivirus
 				_MonthlySchedule = value;
 				if (SubsetAction != null)
 				{
+					CodeGenerationHelper.SetActionOnModify(this._MonthlySchedule, SubsetAction);
 					SubsetAction();
 				}
 				CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Antivirus.IVsapiBackgroundScanningScheduleSettings.MonthlySchedule");

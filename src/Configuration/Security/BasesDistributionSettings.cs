@@ -152,7 +152,7 @@ namespace Configuration.SecurityForExchange.Updates
       set
       {
         _DaysOfWeekSchedule = value;
-          if (SubsetAction != null) SubsetAction();
+          if (SubsetAction != null) { CodeGenerationHelper.SetActionOnModify(_DaysOfWeekSchedule, SubsetAction); SubsetAction(); }
         CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Updates.IFrequentScheduleConfiguration.DaysOfWeekSchedule");
       }
     }
@@ -170,7 +170,7 @@ namespace Configuration.SecurityForExchange.Updates
       set
       {
         _EveryDaySchedule = value;
-          if (SubsetAction != null) SubsetAction();
+          if (SubsetAction != null) { CodeGenerationHelper.SetActionOnModify(_EveryDaySchedule, SubsetAction); SubsetAction(); }
         CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Updates.IFrequentScheduleConfiguration.EveryDaySchedule");
       }
     }
@@ -188,7 +188,7 @@ namespace Configuration.SecurityForExchange.Updates
       set
       {
         _PeriodicalSchedule = value;
-          if (SubsetAction != null) SubsetAction();
+          if (SubsetAction != null) { CodeGenerationHelper.SetActionOnModify(_PeriodicalSchedule, SubsetAction); SubsetAction(); }
         CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Updates.IFrequentScheduleConfiguration.PeriodicalSchedule");
       }
     }

@@ -120,6 +120,7 @@ namespace Configuration.SecurityForExchange.Antivirus
                 this._DaysOfWeekSchedule = value;
                 if ((this.SubsetAction != null))
                 {
+                    CodeGenerationHelper.SetActionOnModify(this._DaysOfWeekSchedule, this.SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Updates.IFrequentScheduleConfiguration.DaysOfWeekSchedule");
@@ -137,6 +138,7 @@ namespace Configuration.SecurityForExchange.Antivirus
                 this._EveryDaySchedule = value;
                 if ((this.SubsetAction != null))
                 {
+                    CodeGenerationHelper.SetActionOnModify(this._EveryDaySchedule, this.SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Updates.IFrequentScheduleConfiguration.EveryDaySchedule");
@@ -154,6 +156,7 @@ namespace Configuration.SecurityForExchange.Antivirus
                 this._PeriodicalSchedule = value;
                 if ((this.SubsetAction != null))
                 {
+                    CodeGenerationHelper.SetActionOnModify(this._PeriodicalSchedule, this.SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Updates.IFrequentScheduleConfiguration.PeriodicalSchedule");

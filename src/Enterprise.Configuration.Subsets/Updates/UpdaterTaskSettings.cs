@@ -82,7 +82,7 @@ public DaysOfWeekSchedule DaysOfWeekSchedule {
     }
     set {
         _DaysOfWeekSchedule = value;
-        if (SubsetAction != null)SubsetAction();
+        if (SubsetAction != null){ CodeGenerationHelper.SetActionOnModify(_DaysOfWeekSchedule, SubsetAction); SubsetAction(); }
         CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Updates.IFrequentScheduleConfiguration.DaysOfWeekSchedule");
     }
 }
@@ -94,7 +94,7 @@ public EveryDaySchedule EveryDaySchedule {
     }
     set {
         _EveryDaySchedule = value;
-        if (SubsetAction != null)SubsetAction();
+        if (SubsetAction != null){ CodeGenerationHelper.SetActionOnModify(_EveryDaySchedule, SubsetAction); SubsetAction(); }
         CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Updates.IFrequentScheduleConfiguration.EveryDaySchedule");
     }
 }
@@ -106,7 +106,7 @@ public PeriodicalScheduleSubset PeriodicalSchedule {
     }
     set {
         _PeriodicalSchedule = value;
-        if (SubsetAction != null)SubsetAction();
+        if (SubsetAction != null){ CodeGenerationHelper.SetActionOnModify(_PeriodicalSchedule, SubsetAction); SubsetAction(); }
         CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Updates.IFrequentScheduleConfiguration.PeriodicalSchedule");
     }
 }

@@ -98,6 +98,7 @@ namespace Configuration.SecurityForExchange.Antivirus
 				_ExcludedFileMasks = value;
 				if ( SubsetAction != null )
 				{
+					CodeGenerationHelper.SetActionOnModify(_ExcludedFileMasks, SubsetAction);
 					SubsetAction();
 				}
 				
@@ -114,6 +115,7 @@ namespace Configuration.SecurityForExchange.Antivirus
 				_ExcludedEmailAddresses = value;
 				if ( SubsetAction != null )
 				{
+					CodeGenerationHelper.SetActionOnModify(_ExcludedEmailAddresses, SubsetAction);
 					SubsetAction();
 				}
 				

@@ -43,6 +43,7 @@ namespace Configuration.SecurityForExchange.Antivirus
 				_Infected = value;
 				if ( SubsetAction != null )
 				{
+					CodeGenerationHelper.SetActionOnModify(_Infected, SubsetAction);
 					SubsetAction();
 				}
 				
@@ -59,6 +60,7 @@ namespace Configuration.SecurityForExchange.Antivirus
 				_InfectedForExternal = value;
 				if ( SubsetAction != null )
 				{
+					CodeGenerationHelper.SetActionOnModify(_InfectedForExternal, SubsetAction);
 					SubsetAction();
 				}
 				
@@ -75,6 +77,7 @@ namespace Configuration.SecurityForExchange.Antivirus
 				_Protected = value;
 				if ( SubsetAction != null )
 				{
+					CodeGenerationHelper.SetActionOnModify(_Protected, SubsetAction);
 					SubsetAction();
 				}
 				

@@ -31,6 +31,7 @@ namespace Enterprise.Configuration.Subsets.TestSubsets
 				 _Part = value; 
 				 if (SubsetAction != null)
 				 {
+					CodeGenerationHelper.SetActionOnModify(_Part, SubsetAction);
 					SubsetAction();
 				 }
 				 CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.TestSubsets.IPartCloneTestSubset.Part");

@@ -45,6 +45,7 @@ namespace Enterprise.Configuration.Subsets.TestSubsets
 				 _Subset = value; 
 				 if (SubsetAction != null)
 				 {
+					CodeGenerationHelper.SetActionOnModify(_Subset, SubsetAction);
 					SubsetAction();
 				 }
 				 CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.TestSubsets.ITestSubsetBase.Subset");

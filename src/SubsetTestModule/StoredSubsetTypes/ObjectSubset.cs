@@ -26,7 +26,7 @@ namespace Enterprise.Configuration.Subsets.TestSubsets{
 		get{ return _MyTask1; }
 		set{
 			_MyTask1 = value;
-			if(SubsetAction!=null) SubsetAction();
+			if(SubsetAction!=null) { CodeGenerationHelper.SetActionOnModify(_MyTask1, SubsetAction); SubsetAction(); }
 			CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.TestSubsets.IObjectSubset.MyTask1");
 		} 
 	}

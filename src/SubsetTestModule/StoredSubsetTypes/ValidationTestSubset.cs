@@ -58,7 +58,7 @@ namespace Enterprise.Configuration.Subsets.TestSubsets{
 		get{ return _SubsetPart; }
 		set{
 			_SubsetPart = value;
-			if(SubsetAction!=null) SubsetAction();
+			if(SubsetAction!=null) { CodeGenerationHelper.SetActionOnModify(_SubsetPart, SubsetAction); SubsetAction(); }
 			CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.TestSubsets.IValidationTestSubset.SubsetPart");
 		} 
 	}

@@ -57,6 +57,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 this._InfectedEmailNotificationSettings = value;
                 if (this.SubsetAction != null)
                 {
+                    CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(_InfectedEmailNotificationSettings, SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelpers.CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.INotificationListSubset3.InfectedEmailNotificationSettings");
@@ -74,6 +75,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 this._CorruptedEmailNotificationSettings = value;
                 if (this.SubsetAction != null)
                 {
+                    CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(_CorruptedEmailNotificationSettings, SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelpers.CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.INotificationListSubset3.CorruptedEmailNotificationSettings");
@@ -91,6 +93,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 this._ProtectedEmailNotificationSettings = value;
                 if (this.SubsetAction != null)
                 {
+                    CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(_ProtectedEmailNotificationSettings, SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelpers.CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.INotificationListSubset3.ProtectedEmailNotificationSettings");
@@ -108,6 +111,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 this._AttachmentFilteringEmailNotificationSettings = value;
                 if (this.SubsetAction != null)
                 {
+                    CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(_AttachmentFilteringEmailNotificationSettings, SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelpers.CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.INotificationListSubset3.AttachmentFilteringEmailNotificationSettings");
@@ -125,6 +129,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 this._ErrorsNotificationsSettings = value;
                 if (this.SubsetAction != null)
                 {
+                    CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(_ErrorsNotificationsSettings, SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelpers.CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.INotificationListSubset3.ErrorsNotificationsSettings");
@@ -142,6 +147,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 this._LicenseNotificationsSettings = value;
                 if (this.SubsetAction != null)
                 {
+                    CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(_LicenseNotificationsSettings, SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelpers.CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.INotificationListSubset3.LicenseNotificationsSettings");
@@ -159,6 +165,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 this._BasesNotificationsSettings = value;
                 if (this.SubsetAction != null)
                 {
+                    CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(_BasesNotificationsSettings, SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelpers.CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.INotificationListSubset3.BasesNotificationsSettings");

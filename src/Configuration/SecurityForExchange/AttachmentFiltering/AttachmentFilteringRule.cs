@@ -313,6 +313,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
                 this._BySize = value;
                 if ((this.SubsetAction != null))
                 {
+                    CodeGenerationHelper.SetActionOnModify(this._BySize, this.SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringRule.BySize");
@@ -334,6 +335,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
                 this._FormatIds = value;
                 if ((this.SubsetAction != null))
                 {
+                    CodeGenerationHelper.SetActionOnModify(this._FormatIds, this.SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringRule.FormatIds");
@@ -355,6 +357,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
                 this._FileMasks = value;
                 if ((this.SubsetAction != null))
                 {
+                    CodeGenerationHelper.SetActionOnModify(this._FileMasks, this.SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringRule.FileMasks");
@@ -376,6 +379,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
                 this._Recipients = value;
                 if ((this.SubsetAction != null))
                 {
+                    CodeGenerationHelper.SetActionOnModify(this._Recipients, this.SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringRule.Recipients");
@@ -397,6 +401,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
                 this._Senders = value;
                 if ((this.SubsetAction != null))
                 {
+                    CodeGenerationHelper.SetActionOnModify(this._Senders, this.SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringRule.Senders");
@@ -418,6 +423,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
                 this._ExcludedFileMasks = value;
                 if ((this.SubsetAction != null))
                 {
+                    CodeGenerationHelper.SetActionOnModify(this._ExcludedFileMasks, this.SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringRule.ExcludedFileMasks");
@@ -439,6 +445,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
                 this._ExcludedRecipients = value;
                 if ((this.SubsetAction != null))
                 {
+                    CodeGenerationHelper.SetActionOnModify(this._ExcludedRecipients, this.SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringRule.ExcludedRecipients");
@@ -460,6 +467,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
                 this._ExcludedSenders = value;
                 if ((this.SubsetAction != null))
                 {
+                    CodeGenerationHelper.SetActionOnModify(this._ExcludedSenders, this.SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringRule.ExcludedSenders");
@@ -481,6 +489,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
                 this._ExcludedFormatIds = value;
                 if ((this.SubsetAction != null))
                 {
+                    CodeGenerationHelper.SetActionOnModify(this._ExcludedFormatIds, this.SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringRule.ExcludedFormatIds");

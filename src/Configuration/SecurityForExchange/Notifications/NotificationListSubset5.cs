@@ -60,7 +60,7 @@ namespace Configuration.SecurityForExchange.Notifications
 			get { return _InfectedEmailNotificationSettings; }
 			set { 
 				_InfectedEmailNotificationSettings = value;
-				if (SubsetAction != null) SubsetAction();
+				if (SubsetAction != null) { CodeGenerationHelper.SetActionOnModify(_InfectedEmailNotificationSettings, SubsetAction); SubsetAction(); }
 				CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.INotificationListSubset5.InfectedEmailNotificationSettings");
 			}
 		}
@@ -93,7 +93,7 @@ namespace Configuration.SecurityForExchange.Notifications
 			get { return _AttachmentFilteringEmailNotificationSettings; }
 			set { 
 				_AttachmentFilteringEmailNotificationSettings = value;
-				if (SubsetAction != null) SubsetAction();
+				if (SubsetAction != null) { CodeGenerationHelper.SetActionOnModify(_AttachmentFilteringEmailNotificationSettings, SubsetAction); SubsetAction(); }
 				CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.INotificationListSubset5.AttachmentFilteringEmailNotificationSettings");
 			}
 		}
@@ -126,7 +126,7 @@ namespace Configuration.SecurityForExchange.Notifications
 			get { return _ErrorsNotificationsSettings; }
 			set { 
 				_ErrorsNotificationsSettings = value;
-				if (SubsetAction != null) SubsetAction();
+				if (SubsetAction != null) { CodeGenerationHelper.SetActionOnModify(_ErrorsNotificationsSettings, SubsetAction); SubsetAction(); }
 				CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.INotificationListSubset5.ErrorsNotificationsSettings");
 			}
 		}
@@ -159,7 +159,7 @@ namespace Configuration.SecurityForExchange.Notifications
 			get { return _LicenseNotificationsSettings; }
 			set { 
 				_LicenseNotificationsSettings = value;
-				if (SubsetAction != null) SubsetAction();
+				if (SubsetAction != null) { CodeGenerationHelper.SetActionOnModify(_LicenseNotificationsSettings, SubsetAction); SubsetAction(); }
 				CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.INotificationListSubset5.LicenseNotificationsSettings");
 			}
 		}
@@ -192,7 +192,7 @@ namespace Configuration.SecurityForExchange.Notifications
 			get { return _BasesNotificationsSettings; }
 			set { 
 				_BasesNotificationsSettings = value;
-				if (SubsetAction != null) SubsetAction();
+				if (SubsetAction != null) { CodeGenerationHelper.SetActionOnModify(_BasesNotificationsSettings, SubsetAction); SubsetAction(); }
 				CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.INotificationListSubset5.BasesNotificationsSettings");
 			}
 		}
@@ -225,7 +225,7 @@ namespace Configuration.SecurityForExchange.Notifications
 			get { return _BulkMessagesFilteringNotificationSettings; }
 			set { 
 				_BulkMessagesFilteringNotificationSettings = value;
-				if (SubsetAction != null) SubsetAction();
+				if (SubsetAction != null) { CodeGenerationHelper.SetActionOnModify(_BulkMessagesFilteringNotificationSettings, SubsetAction); SubsetAction(); }
 				CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.INotificationListSubset5.BulkMessagesFilteringNotificationSettings");
 			}
 		}

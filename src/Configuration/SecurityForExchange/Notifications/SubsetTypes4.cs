@@ -60,6 +60,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 _InfectedEmailNotificationSettings = value;
                 if (SubsetAction != null)
                 {
+                    Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(this._InfectedEmailNotificationSettings, SubsetAction);
                     SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.INotificationListSubset4.InfectedEmailNotificationSettings");
@@ -78,6 +79,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 _AttachmentFilteringEmailNotificationSettings = value;
                 if (SubsetAction != null)
                 {
+                    Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(this._AttachmentFilteringEmailNotificationSettings, SubsetAction);
                     SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.INotificationListSubset4.AttachmentFilteringEmailNotificationSettings");
@@ -96,6 +98,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 _ErrorsNotificationsSettings = value;
                 if (SubsetAction != null)
                 {
+                    Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(this._ErrorsNotificationsSettings, SubsetAction);
                     SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.INotificationListSubset4.ErrorsNotificationsSettings");
@@ -114,6 +117,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 _LicenseNotificationsSettings = value;
                 if (SubsetAction != null)
                 {
+                    Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(this._LicenseNotificationsSettings, SubsetAction);
                     SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.INotificationListSubset4.LicenseNotificationsSettings");
@@ -132,6 +136,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 _BasesNotificationsSettings = value;
                 if (SubsetAction != null)
                 {
+                    Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(this._BasesNotificationsSettings, SubsetAction);
                     SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.INotificationListSubset4.BasesNotificationsSettings");
@@ -150,6 +155,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 _BulkMessagesFilteringNotificationSettings = value;
                 if (SubsetAction != null)
                 {
+                    Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(this._BulkMessagesFilteringNotificationSettings, SubsetAction);
                     SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.INotificationListSubset4.BulkMessagesFilteringNotificationSettings");

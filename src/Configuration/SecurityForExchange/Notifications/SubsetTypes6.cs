@@ -67,6 +67,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 _SenderEmailMessageSettings = value;
                 if (SubsetAction != null)
                 {
+                    Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(this._SenderEmailMessageSettings, SubsetAction);
                     SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.IProcessedEmailNotificationSettings.SenderEmailMessageSettings");
@@ -84,6 +85,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 _ReceiversEmailMessageSettings = value;
                 if (SubsetAction != null)
                 {
+                    Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(this._ReceiversEmailMessageSettings, SubsetAction);
                     SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.IProcessedEmailNotificationSettings.ReceiversEmailMessageSettings");
@@ -101,6 +103,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 _AdministratorEmailMessageSettings = value;
                 if (SubsetAction != null)
                 {
+                    Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(this._AdministratorEmailMessageSettings, SubsetAction);
                     SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Notifications.IProcessedObjectNotificationSettings.AdministratorEmailMessageSettings");
@@ -118,6 +121,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 _AdditionalAddressesEmailMessageSettings = value;
                 if (SubsetAction != null)
                 {
+                    Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(this._AdditionalAddressesEmailMessageSettings, SubsetAction);
                     SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Notifications.IProcessedObjectNotificationSettings.AdditionalAddressesEmailMessageSettings");

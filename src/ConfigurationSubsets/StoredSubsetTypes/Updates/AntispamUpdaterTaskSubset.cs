@@ -141,6 +141,7 @@ namespace Configuration.SecurityForExchange.Updates
 
         if (SubsetAction != null)
         {
+          CodeGenerationHelper.SetActionOnModify(_DaysOfWeekSchedule, SubsetAction);
           SubsetAction.Invoke();
         }
         CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Updates.IFrequentScheduleConfiguration.DaysOfWeekSchedule");
@@ -184,6 +185,7 @@ namespace Configuration.SecurityForExchange.Updates
 
         if (SubsetAction != null)
         {
+          CodeGenerationHelper.SetActionOnModify(_EveryDaySchedule, SubsetAction);
           SubsetAction.Invoke();
         }
         CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Updates.IFrequentScheduleConfiguration.EveryDaySchedule");
@@ -227,6 +229,7 @@ namespace Configuration.SecurityForExchange.Updates
 
         if (SubsetAction != null)
         {
+          CodeGenerationHelper.SetActionOnModify(_PeriodicalSchedule, SubsetAction);
           SubsetAction.Invoke();
         }
         CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Updates.IFrequentScheduleConfiguration.PeriodicalSchedule");

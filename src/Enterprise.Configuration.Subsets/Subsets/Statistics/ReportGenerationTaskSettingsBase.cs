@@ -67,6 +67,7 @@ namespace Enterprise.Configuration.Subsets.Statistics
             _ReportGenerationTaskScheduleSettings = value;
 						if (SubsetAction != null)
 						{
+							CodeGenerationHelper.SetActionOnModify(_ReportGenerationTaskScheduleSettings, SubsetAction);
 							SubsetAction();
 						}
 						CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Statistics.IReportGenerationTaskSettingsBase.ReportGenerationTaskScheduleSettings");
@@ -100,6 +101,7 @@ namespace Enterprise.Configuration.Subsets.Statistics
             _EmailSendingSettings = value;
 						if (SubsetAction != null)
 						{
+							CodeGenerationHelper.SetActionOnModify(_EmailSendingSettings, SubsetAction);
 							SubsetAction();
 						}
 						CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Statistics.IReportGenerationTaskSettingsBase.EmailSendingSettings");

@@ -40,7 +40,7 @@ namespace Configuration.SecurityForExchange.Diagnostics
             set
             {
                 this._AntivirusScanner = value;
-                if (this.SubsetAction != null) this.SubsetAction();
+                if (this.SubsetAction != null) { CodeGenerationHelper.SetActionOnModify(this._AntivirusScanner, this.SubsetAction); this.SubsetAction(); }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Diagnostics.IKseDiagnosticsSubset.AntivirusScanner");
             }
         }
@@ -54,7 +54,7 @@ namespace Configuration.SecurityForExchange.Diagnostics
             set
             {
                 this._AttachmentFiltering = value;
-                if (this.SubsetAction != null) this.SubsetAction();
+                if (this.SubsetAction != null) { CodeGenerationHelper.SetActionOnModify(this._AttachmentFiltering, this.SubsetAction); this.SubsetAction(); }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Diagnostics.IKseDiagnosticsSubset.AttachmentFiltering");
             }
         }
@@ -68,7 +68,7 @@ namespace Configuration.SecurityForExchange.Diagnostics
             set
             {
                 this._AntispamScanner = value;
-                if (this.SubsetAction != null) this.SubsetAction();
+                if (this.SubsetAction != null) { CodeGenerationHelper.SetActionOnModify(this._AntispamScanner, this.SubsetAction); this.SubsetAction(); }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Diagnostics.IKseDiagnosticsSubset.AntispamScanner");
             }
         }
@@ -82,7 +82,7 @@ namespace Configuration.SecurityForExchange.Diagnostics
             set
             {
                 this._SqlServer = value;
-                if (this.SubsetAction != null) this.SubsetAction();
+                if (this.SubsetAction != null) { CodeGenerationHelper.SetActionOnModify(this._SqlServer, this.SubsetAction); this.SubsetAction(); }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Diagnostics.IKseDiagnosticsSubset.SqlServer");
             }
         }

@@ -39,6 +39,7 @@ namespace Enterprise.Configuration.Subsets.Notifications
 				_AdministratorEmailMessageSettings = value;
 				if (SubsetAction != null)
 				{
+					CodeGenerationHelper.SetActionOnModify(_AdministratorEmailMessageSettings, SubsetAction);
 					SubsetAction();
 				}
 				CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Notifications.IProcessedObjectNotificationSettings.AdministratorEmailMessageSettings");
@@ -53,6 +54,7 @@ namespace Enterprise.Configuration.Subsets.Notifications
 				_AdditionalAddressesEmailMessageSettings = value;
 				if (SubsetAction != null)
 				{
+					CodeGenerationHelper.SetActionOnModify(_AdditionalAddressesEmailMessageSettings, SubsetAction);
 					SubsetAction();
 				}
 				CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Notifications.IProcessedObjectNotificationSettings.AdditionalAddressesEmailMessageSettings");

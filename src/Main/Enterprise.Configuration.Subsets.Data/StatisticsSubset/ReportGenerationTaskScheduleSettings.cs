@@ -71,6 +71,7 @@ namespace Enterprise.Configuration.Subsets.Statistics
 				_PeriodOfDaysSchedule = value;
 				if (SubsetAction != null)
 				{
+					CodeGenerationHelper.SetActionOnModify(_PeriodOfDaysSchedule, SubsetAction);
 					SubsetAction();
 				}
 				CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Statistics.IReportGenerationTaskScheduleSettings.PeriodOfDaysSchedule");
@@ -85,6 +86,7 @@ namespace Enterprise.Configuration.Subsets.Statistics
 				_WeeklySchedule = value;
 				if (SubsetAction != null)
 				{
+					CodeGenerationHelper.SetActionOnModify(_WeeklySchedule, SubsetAction);
 					SubsetAction();
 				}
 				CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Statistics.IReportGenerationTaskScheduleSettings.WeeklySchedule");
@@ -99,6 +101,7 @@ namespace Enterprise.Configuration.Subsets.Statistics
 				_MonthlySchedule = value;
 				if (SubsetAction != null)
 				{
+					CodeGenerationHelper.SetActionOnModify(_MonthlySchedule, SubsetAction);
 					SubsetAction();
 				}
 				CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Statistics.IReportGenerationTaskScheduleSettings.MonthlySchedule");

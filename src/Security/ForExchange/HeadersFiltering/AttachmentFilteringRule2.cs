@@ -130,6 +130,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
 			set { _Keywords = value;
                 if (SubsetAction != null)
                 {
+                    CodeGenerationHelper.SetActionOnModify(_Keywords, SubsetAction);
                     SubsetAction();
                 }
 			CodeGenerationHelper.ValidateProperty(this,"global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringRule2.Keywords");
@@ -158,6 +159,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
 			set { _BySize = value;
                 if (SubsetAction != null)
                 {
+                    CodeGenerationHelper.SetActionOnModify(_BySize, SubsetAction);
                     SubsetAction();
                 }
 			CodeGenerationHelper.ValidateProperty(this,"global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringRule.BySize");
@@ -186,6 +188,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
 			set { _FormatIds = value;
                 if (SubsetAction != null)
                 {
+                    CodeGenerationHelper.SetActionOnModify(_FormatIds, SubsetAction);
                     SubsetAction();
                 }
 			CodeGenerationHelper.ValidateProperty(this,"global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringRule.FormatIds");
@@ -230,6 +233,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
 			set { _FileMasks = value;
                 if (SubsetAction != null)
                 {
+                    CodeGenerationHelper.SetActionOnModify(_FileMasks, SubsetAction);
                     SubsetAction();
                 }
 			CodeGenerationHelper.ValidateProperty(this,"global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringRule.FileMasks");
@@ -258,6 +262,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
 			set { _Recipients = value;
                 if (SubsetAction != null)
                 {
+                    CodeGenerationHelper.SetActionOnModify(_Recipients, SubsetAction);
                     SubsetAction();
                 }
 			CodeGenerationHelper.ValidateProperty(this,"global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringRule.Recipients");
@@ -286,6 +291,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
 			set { _Senders = value;
                 if (SubsetAction != null)
                 {
+                    CodeGenerationHelper.SetActionOnModify(_Senders, SubsetAction);
                     SubsetAction();
                 }
 			CodeGenerationHelper.ValidateProperty(this,"global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringRule.Senders");
@@ -362,6 +368,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
 			set { _ExcludedFileMasks = value;
                 if (SubsetAction != null)
                 {
+                    CodeGenerationHelper.SetActionOnModify(_ExcludedFileMasks, SubsetAction);
                     SubsetAction();
                 }
 			CodeGenerationHelper.ValidateProperty(this,"global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringRule.ExcludedFileMasks");
@@ -390,6 +397,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
 			set { _ExcludedRecipients = value;
                 if (SubsetAction != null)
                 {
+                    CodeGenerationHelper.SetActionOnModify(_ExcludedRecipients, SubsetAction);
                     SubsetAction();
                 }
 			CodeGenerationHelper.ValidateProperty(this,"global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringRule.ExcludedRecipients");
@@ -418,6 +426,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
 			set { _ExcludedSenders = value;
                 if (SubsetAction != null)
                 {
+                    CodeGenerationHelper.SetActionOnModify(_ExcludedSenders, SubsetAction);
                     SubsetAction();
                 }
 			CodeGenerationHelper.ValidateProperty(this,"global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringRule.ExcludedSenders");
@@ -446,6 +455,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
 			set { _ExcludedFormatIds = value;
                 if (SubsetAction != null)
                 {
+                    CodeGenerationHelper.SetActionOnModify(_ExcludedFormatIds, SubsetAction);
                     SubsetAction();
                 }
 			CodeGenerationHelper.ValidateProperty(this,"global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringRule.ExcludedFormatIds");

@@ -69,7 +69,7 @@ namespace Enterprise.Configuration.Subsets.Updates
 			set
 			{
 				_DaysOfWeekSchedule = value;
-				if( SubsetAction!=null ) SubsetAction();
+				if( SubsetAction!=null ) { CodeGenerationHelper.SetActionOnModify(_DaysOfWeekSchedule, SubsetAction); SubsetAction(); }
 				CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Updates.IFrequentScheduleConfiguration.DaysOfWeekSchedule");
 			}
 		}
@@ -83,7 +83,7 @@ namespace Enterprise.Configuration.Subsets.Updates
 			set
 			{
 				_EveryDaySchedule = value;
-				if( SubsetAction!=null ) SubsetAction();
+				if( SubsetAction!=null ) { CodeGenerationHelper.SetActionOnModify(_EveryDaySchedule, SubsetAction); SubsetAction(); }
 				CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Updates.IFrequentScheduleConfiguration.EveryDaySchedule");
 			}
 		}
@@ -97,7 +97,7 @@ namespace Enterprise.Configuration.Subsets.Updates
 			set
 			{
 				_PeriodicalSchedule = value;
-				if( SubsetAction!=null ) SubsetAction();
+				if( SubsetAction!=null ) { CodeGenerationHelper.SetActionOnModify(_PeriodicalSchedule, SubsetAction); SubsetAction(); }
 				CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Updates.IFrequentScheduleConfiguration.PeriodicalSchedule");
 			}
 		}

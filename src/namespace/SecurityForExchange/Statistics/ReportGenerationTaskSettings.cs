@@ -71,6 +71,7 @@ namespace Configuration.SecurityForExchange.Statistics {
 			set {
 				_ReportGenerationTaskScheduleSettings = value;
 				if ((SubsetAction!=null)) {
+					CodeGenerationHelper.SetActionOnModify(_ReportGenerationTaskScheduleSettings, SubsetAction);
 					SubsetAction();
 				}
 				CodeGenerationHelper.ValidateProperty(this, @"global::Enterprise.Configuration.Subsets.Statistics.IReportGenerationTaskSettingsBase.ReportGenerationTaskScheduleSettings");
@@ -98,6 +99,7 @@ namespace Configuration.SecurityForExchange.Statistics {
 			set {
 				_EmailSendingSettings = value;
 				if ((SubsetAction!=null)) {
+					CodeGenerationHelper.SetActionOnModify(_EmailSendingSettings, SubsetAction);
 					SubsetAction();
 				}
 				CodeGenerationHelper.ValidateProperty(this, @"global::Enterprise.Configuration.Subsets.Statistics.IReportGenerationTaskSettingsBase.EmailSendingSettings");

@@ -53,6 +53,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
 				_Senders = value;
 				if (SubsetAction != null)
 				{
+					CodeGenerationHelper.SetActionOnModify(_Senders, SubsetAction);
 					SubsetAction();
 				}
 				CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.AttachmentFiltering.IRuleBasedGroupExpandedUsersScanSettings.Senders");
@@ -84,6 +85,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
 				_Recipients = value;
 				if (SubsetAction != null)
 				{
+					CodeGenerationHelper.SetActionOnModify(_Recipients, SubsetAction);
 					SubsetAction();
 				}
 				CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.AttachmentFiltering.IRuleBasedGroupExpandedUsersScanSettings.Recipients");
@@ -115,6 +117,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
 				_ExcludedSenders = value;
 				if (SubsetAction != null)
 				{
+					CodeGenerationHelper.SetActionOnModify(_ExcludedSenders, SubsetAction);
 					SubsetAction();
 				}
 				CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.AttachmentFiltering.IRuleBasedGroupExpandedUsersScanSettings.ExcludedSenders");
@@ -146,6 +149,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
 				_ExcludedRecipients = value;
 				if (SubsetAction != null)
 				{
+					CodeGenerationHelper.SetActionOnModify(_ExcludedRecipients, SubsetAction);
 					SubsetAction();
 				}
 				CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.AttachmentFiltering.IRuleBasedGroupExpandedUsersScanSettings.ExcludedRecipients");

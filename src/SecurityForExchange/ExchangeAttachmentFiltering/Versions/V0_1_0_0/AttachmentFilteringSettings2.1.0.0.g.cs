@@ -219,6 +219,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering {
             set {
 				_FormatIds = value;
 				if (SubsetAction != null) {
+					Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(_FormatIds, SubsetAction);
 					SubsetAction();
 				}
                 Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringSettings2.FormatIds");
@@ -249,6 +250,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering {
             set {
 				_NamePatterns = value;
 				if (SubsetAction != null) {
+					Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.SetActionOnModify(_NamePatterns, SubsetAction);
 					SubsetAction();
 				}
                 Enterprise.Configuration.CodeGenerationHelpers.CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringSettings2.NamePatterns");

@@ -52,7 +52,7 @@ namespace Configuration.SecurityForExchange.Antispam.BusinessRules
             {
                 _Spam = value;
                 if (SubsetAction != null)
-                    SubsetAction();
+                    { CodeGenerationHelper.SetActionOnModify(_Spam, SubsetAction); SubsetAction(); }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Antispam.BusinessRules.IAntispamActionSettings2.Spam");
             }
         }
@@ -85,7 +85,7 @@ namespace Configuration.SecurityForExchange.Antispam.BusinessRules
             {
                 _ProbableSpam = value;
                 if (SubsetAction != null)
-                    SubsetAction();
+                    { CodeGenerationHelper.SetActionOnModify(_ProbableSpam, SubsetAction); SubsetAction(); }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Antispam.BusinessRules.IAntispamActionSettings2.ProbableSpam");
             }
         }
@@ -118,7 +118,7 @@ namespace Configuration.SecurityForExchange.Antispam.BusinessRules
             {
                 _Blacklisted = value;
                 if (SubsetAction != null)
-                    SubsetAction();
+                    { CodeGenerationHelper.SetActionOnModify(_Blacklisted, SubsetAction); SubsetAction(); }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Antispam.BusinessRules.IAntispamActionSettings2.Blacklisted");
             }
         }
@@ -151,7 +151,7 @@ namespace Configuration.SecurityForExchange.Antispam.BusinessRules
             {
                 _Formal = value;
                 if (SubsetAction != null)
-                    SubsetAction();
+                    { CodeGenerationHelper.SetActionOnModify(_Formal, SubsetAction); SubsetAction(); }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Antispam.BusinessRules.IAntispamActionSettings2.Formal");
             }
         }
@@ -184,7 +184,7 @@ namespace Configuration.SecurityForExchange.Antispam.BusinessRules
             {
                 _MassMail = value;
                 if (SubsetAction != null)
-                    SubsetAction();
+                    { CodeGenerationHelper.SetActionOnModify(_MassMail, SubsetAction); SubsetAction(); }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Antispam.BusinessRules.IAntispamActionSettings2.MassMail");
             }
         }

@@ -57,6 +57,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 this._SpamNotificationSettings = value;
                 if ((this.SubsetAction != null))
                 {
+                    CodeGenerationHelper.SetActionOnModify(this._SpamNotificationSettings, this.SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.IAntispamNotificationSubset.SpamNotificationSettings");
@@ -76,6 +77,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 this._PhishingNotificationSettings = value;
                 if ((this.SubsetAction != null))
                 {
+                    CodeGenerationHelper.SetActionOnModify(this._PhishingNotificationSettings, this.SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.IAntispamNotificationSubset.PhishingNotificationSettings");
@@ -95,6 +97,7 @@ namespace Configuration.SecurityForExchange.Notifications
                 this._MassMailNotificationSettings = value;
                 if ((this.SubsetAction != null))
                 {
+                    CodeGenerationHelper.SetActionOnModify(this._MassMailNotificationSettings, this.SubsetAction);
                     this.SubsetAction();
                 }
                 CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.Notifications.IAntispamNotificationSubset.MassMailNotificationSettings");

@@ -22,7 +22,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
       {
         _FormatIds = value;
         if(SubsetAction != null)
-          SubsetAction();
+          { CodeGenerationHelper.SetActionOnModify(_FormatIds, SubsetAction); SubsetAction(); }
         CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringSettings.FormatIds");
       }
     }
@@ -50,7 +50,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
       {
         _NamePatterns = value;
         if(SubsetAction != null)
-          SubsetAction();
+          { CodeGenerationHelper.SetActionOnModify(_NamePatterns, SubsetAction); SubsetAction(); }
         CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.AttachmentFiltering.IAttachmentFilteringSettings.NamePatterns");
       }
     }

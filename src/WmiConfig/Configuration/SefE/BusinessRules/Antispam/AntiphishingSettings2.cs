@@ -70,7 +70,7 @@ namespace Configuration.SecurityForExchange.Antispam.BusinessRules
 			set
 			{
 				_PhishingAction = value;
-				if (SubsetAction != null)SubsetAction();
+				if (SubsetAction != null){ CodeGenerationHelper.SetActionOnModify(_PhishingAction, SubsetAction); SubsetAction(); }
 				CodeGenerationHelper.ValidateProperty(this,"global::Configuration.SecurityForExchange.Antispam.BusinessRules.IAntiphishingSettings2.PhishingAction");
 			}
 		}

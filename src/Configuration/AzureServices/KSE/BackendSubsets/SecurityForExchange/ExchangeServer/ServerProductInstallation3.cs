@@ -190,6 +190,7 @@ namespace Configuration.SecurityForExchange.ExchangeServer
 			{
 				this._DeploymentInformation = value;
 				if (this.SubsetAction != null) {
+					CodeGenerationHelper.SetActionOnModify(this._DeploymentInformation, this.SubsetAction);
 					this.SubsetAction();
 				}
 				CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.ExchangeServer.IServerProductInstallation3.DeploymentInformation");
@@ -206,6 +207,7 @@ namespace Configuration.SecurityForExchange.ExchangeServer
 			{
 				this._BackendDatabaseConfiguration = value;
 				if (this.SubsetAction != null) {
+					CodeGenerationHelper.SetActionOnModify(this._BackendDatabaseConfiguration, this.SubsetAction);
 					this.SubsetAction();
 				}
 				CodeGenerationHelper.ValidateProperty(this, "global::Configuration.SecurityForExchange.ExchangeServer.IServerProductInstallation3.BackendDatabaseConfiguration");

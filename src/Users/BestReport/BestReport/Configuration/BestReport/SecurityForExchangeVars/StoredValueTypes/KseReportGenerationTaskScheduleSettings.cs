@@ -171,6 +171,7 @@ namespace Configuration.SecurityForExchange.Statistics
 				_ReportGenerationTaskScheduleSettings = value;
 				if ((SubsetAction != null))
 				{
+					CodeGenerationHelper.SetActionOnModify(_ReportGenerationTaskScheduleSettings, SubsetAction);
 					SubsetAction();
 				}
 				CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Statistics.IReportGenerationTaskSettingsBase.ReportGenerationTaskScheduleSettings");
@@ -189,6 +190,7 @@ namespace Configuration.SecurityForExchange.Statistics
 				_EmailSendingSettings = value;
 				if ((SubsetAction != null))
 				{
+					CodeGenerationHelper.SetActionOnModify(_EmailSendingSettings, SubsetAction);
 					SubsetAction();
 				}
 				CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Subsets.Statistics.IReportGenerationTaskSettingsBase.EmailSendingSettings");
