@@ -344,7 +344,7 @@ namespace Enterprise.Configuration.Subsets.TestSubsets
 			if (!_IntValue.Equals(other._IntValue))
 				return false;
 
-			if (!_StringValue.Equals(other._StringValue))
+			if (!string.Equals(_StringValue, other._StringValue))
 				return false;
 
 
@@ -526,7 +526,7 @@ namespace Enterprise.Configuration.Subsets.TestSubsets
 			if (!_Int.Equals(other._Int))
 				return false;
 
-			if (!_String.Equals(other._String))
+			if (!string.Equals(_String, other._String))
 				return false;
 
 

@@ -199,7 +199,7 @@ namespace Enterprise.Configuration.Subsets.Ui.Mmc.Filters {
       if (other == null) {
         return false;
       }
-      if (!_EnumerationFilterValue.Equals(other._EnumerationFilterValue)) {
+      if (!string.Equals(_EnumerationFilterValue, other._EnumerationFilterValue)) {
         return false;
       }
       return true;
@@ -273,7 +273,7 @@ namespace Enterprise.Configuration.Subsets.Ui.Mmc.Filters {
       if (other == null) {
         return false;
       }
-      if (!_ValueText.Equals(other._ValueText)) {
+      if (!string.Equals(_ValueText, other._ValueText)) {
         return false;
       }
       return true;
@@ -368,7 +368,7 @@ namespace Enterprise.Configuration.Subsets.Ui.Mmc.Filters {
       if (!_TextFilterOperations.Equals(other._TextFilterOperations)) {
         return false;
       }
-      if (!_TextFilterValue.Equals(other._TextFilterValue)) {
+      if (!string.Equals(_TextFilterValue, other._TextFilterValue)) {
         return false;
       }
       return true;
@@ -518,7 +518,7 @@ namespace Enterprise.Configuration.Subsets.Subsets {
       if (other == null) {
         return false;
       }
-      if (!_DomainController.Equals(other._DomainController)) {
+      if (!string.Equals(_DomainController, other._DomainController)) {
         return false;
       }
       return true;
@@ -761,7 +761,7 @@ namespace Enterprise.Configuration.Subsets.Subsets {
       if (other == null) {
         return false;
       }
-      if (!_DataFolderPath.Equals(other._DataFolderPath)) {
+      if (!string.Equals(_DataFolderPath, other._DataFolderPath)) {
         return false;
       }
       return true;
@@ -868,7 +868,7 @@ namespace Enterprise.Configuration.Subsets.Subsets {
       if (other == null) {
         return false;
       }
-      if (!_Server.Equals(other._Server)) {
+      if (!string.Equals(_Server, other._Server)) {
         return false;
       }
       if (!_DeploymentInformation.Compare(other._DeploymentInformation)) {

@@ -216,17 +216,17 @@ CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Su
 				return false;
 			}
 			
-			if (!this._AdministratorEmailAddress.Equals(typedSubset._AdministratorEmailAddress))
+			if (!string.Equals(this._AdministratorEmailAddress, typedSubset._AdministratorEmailAddress))
 			{
 				return false;
 			}
 			
-			if (!this._ExchangeAuthenticationLogin.Equals(typedSubset._ExchangeAuthenticationLogin))
+			if (!string.Equals(this._ExchangeAuthenticationLogin, typedSubset._ExchangeAuthenticationLogin))
 			{
 				return false;
 			}
 			
-			if (!this._ExchangeAuthenticationPassword.Equals(typedSubset._ExchangeAuthenticationPassword))
+			if (!string.Equals(this._ExchangeAuthenticationPassword, typedSubset._ExchangeAuthenticationPassword))
 			{
 				return false;
 			}
@@ -241,7 +241,7 @@ CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Su
 				return false;
 			}
 			
-			if (!this._WebServiceAddress.Equals(typedSubset._WebServiceAddress))
+			if (!string.Equals(this._WebServiceAddress, typedSubset._WebServiceAddress))
 			{
 				return false;
 			}

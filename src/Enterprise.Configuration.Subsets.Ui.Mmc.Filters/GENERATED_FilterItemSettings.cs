@@ -78,7 +78,7 @@ CodeGenerationHelper.ValidateProperty(this, "FieldName");
 				return false;
 			}
 			
-			if (!this._FieldName.Equals(typedSubset._FieldName))
+			if (!string.Equals(this._FieldName, typedSubset._FieldName))
 			{
 				return false;
 			}

@@ -242,12 +242,12 @@ CodeGenerationHelper.ValidateProperty(this, "ValueText");
 				return false;
 			}
 			
-			if (!this._EnumerationFilterValue.Equals(typedSubset._EnumerationFilterValue))
+			if (!string.Equals(this._EnumerationFilterValue, typedSubset._EnumerationFilterValue))
 			{
 				return false;
 			}
 			
-			if (!this._FieldName.Equals(typedSubset._FieldName))
+			if (!string.Equals(this._FieldName, typedSubset._FieldName))
 			{
 				return false;
 			}
@@ -262,7 +262,7 @@ CodeGenerationHelper.ValidateProperty(this, "ValueText");
 				return false;
 			}
 			
-			if (!this._TextFilterValue.Equals(typedSubset._TextFilterValue))
+			if (!string.Equals(this._TextFilterValue, typedSubset._TextFilterValue))
 			{
 				return false;
 			}
@@ -272,7 +272,7 @@ CodeGenerationHelper.ValidateProperty(this, "ValueText");
 				return false;
 			}
 			
-			if (!this._ValueText.Equals(typedSubset._ValueText))
+			if (!string.Equals(this._ValueText, typedSubset._ValueText))
 			{
 				return false;
 			}

@@ -154,7 +154,7 @@ CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Su
 				return false;
 			}
 			
-			if (!this._Name.Equals(typedSubset._Name))
+			if (!string.Equals(this._Name, typedSubset._Name))
 			{
 				return false;
 			}

@@ -72,7 +72,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
 			{
 				return false;
 			}
-			if (!this._Item.Equals(attachmentFilteringKeyword._Item))
+			if (!string.Equals(this._Item, attachmentFilteringKeyword._Item))
 			{
 				return false;
 			}

@@ -297,10 +297,10 @@ namespace Configuration.SecurityForExchange.Updates
       if(compareWith == null)
         return false;
 
-		if(!this._DistributedStorageSource.Equals(compareWith._DistributedStorageSource))
+		if(!string.Equals(this._DistributedStorageSource, compareWith._DistributedStorageSource))
 			return false;
 
-		if(!this._Id.Equals(compareWith._Id))
+		if(!string.Equals(this._Id, compareWith._Id))
 			return false;
 
 		if(!this._IsBasesDistributor.Equals(compareWith._IsBasesDistributor))
@@ -312,7 +312,7 @@ namespace Configuration.SecurityForExchange.Updates
 		if(!this._UpdateSource.Equals(compareWith._UpdateSource))
 			return false;
 
-		if(!this._UserSpecifiedSource.Equals(compareWith._UserSpecifiedSource))
+		if(!string.Equals(this._UserSpecifiedSource, compareWith._UserSpecifiedSource))
 			return false;
 
 		if(!this._DaysOfWeekSchedule.Compare(compareWith._DaysOfWeekSchedule))

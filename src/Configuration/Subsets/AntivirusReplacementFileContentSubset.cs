@@ -65,7 +65,7 @@ namespace Configuration.SecurityForExchange.Antivirus
             {
                 return false;
             }
-            if ((this._Content.Equals(tmpSubset._Content) == false))
+            if ((string.Equals(this._Content, tmpSubset._Content) == false))
             {
                 return false;
             }

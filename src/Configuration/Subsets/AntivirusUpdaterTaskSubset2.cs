@@ -259,7 +259,7 @@ namespace Configuration.SecurityForExchange.Antivirus
             {
                 return false;
             }
-            if ((this._DistributedStorageSource.Equals(tmpSubset._DistributedStorageSource) == false))
+            if ((string.Equals(this._DistributedStorageSource, tmpSubset._DistributedStorageSource) == false))
             {
                 return false;
             }
@@ -271,7 +271,7 @@ namespace Configuration.SecurityForExchange.Antivirus
             {
                 return false;
             }
-            if ((this._UserSpecifiedSource.Equals(tmpSubset._UserSpecifiedSource) == false))
+            if ((string.Equals(this._UserSpecifiedSource, tmpSubset._UserSpecifiedSource) == false))
             {
                 return false;
             }

@@ -229,7 +229,7 @@ namespace Configuration.SecurityForExchange.Updates
 		if(!this._Status.Equals(compareWith._Status))
 			return false;
 
-		if(!this._UpdateReport.Equals(compareWith._UpdateReport))
+		if(!string.Equals(this._UpdateReport, compareWith._UpdateReport))
 			return false;
 
 		if(!CodeGenerationHelper.SequenceOfRegularsEqual(_BlackListFileNames, compareWith._BlackListFileNames))   

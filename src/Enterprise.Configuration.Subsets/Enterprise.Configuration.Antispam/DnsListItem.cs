@@ -98,7 +98,7 @@ namespace Enterprise.Configuration.Subsets
             {
                return false;
             }
-            if (!_Zone.Equals(typedSubset._Zone))
+            if (!string.Equals(_Zone, typedSubset._Zone))
             {
                return false;
             }

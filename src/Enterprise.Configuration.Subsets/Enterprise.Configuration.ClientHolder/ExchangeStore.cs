@@ -133,7 +133,7 @@ namespace Enterprise.Configuration.ClientHolder.Helpers
             ExchangeStore typedSubset = subset as ExchangeStore;
             if (typedSubset == null) return false;
             
-            if (!_OwningServer.Equals(typedSubset._OwningServer))
+            if (!string.Equals(_OwningServer, typedSubset._OwningServer))
             {
                return false;
             }
@@ -141,7 +141,7 @@ namespace Enterprise.Configuration.ClientHolder.Helpers
             {
                return false;
             }
-            if (!_StoreName.Equals(typedSubset._StoreName))
+            if (!string.Equals(_StoreName, typedSubset._StoreName))
             {
                return false;
             }

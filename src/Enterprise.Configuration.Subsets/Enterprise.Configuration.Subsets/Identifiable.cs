@@ -68,7 +68,7 @@ namespace Enterprise.Configuration.Subsets
             Identifiable typedSubset = subset as Identifiable;
             if (typedSubset == null) return false;
             
-            if (!_Id.Equals(typedSubset._Id))
+            if (!string.Equals(_Id, typedSubset._Id))
             {
                return false;
             }

@@ -69,7 +69,7 @@ namespace Enterprise.Configuration.Subsets
             TaskName typedSubset = subset as TaskName;
             if (typedSubset == null) return false;
             
-            if (!_Name.Equals(typedSubset._Name))
+            if (!string.Equals(_Name, typedSubset._Name))
             {
                return false;
             }

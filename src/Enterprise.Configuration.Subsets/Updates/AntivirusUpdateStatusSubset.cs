@@ -180,7 +180,7 @@ public bool Compare(ISubsetBase subset) {
     if (!_Status.Equals(that._Status)) {
         return false;
     }
-    if (!_UpdateReport.Equals(that._UpdateReport)) {
+    if (!string.Equals(_UpdateReport, that._UpdateReport)) {
         return false;
     }
     if (!CodeGenerationHelper.SequenceOfRegularsEqual(_BlackListFileNames, that._BlackListFileNames)) {

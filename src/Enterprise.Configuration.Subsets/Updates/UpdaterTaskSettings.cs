@@ -196,7 +196,7 @@ public bool Compare(ISubsetBase subset) {
     if (that == null) {
         return false;
     }
-    if (!_DistributedStorageSource.Equals(that._DistributedStorageSource)) {
+    if (!string.Equals(_DistributedStorageSource, that._DistributedStorageSource)) {
         return false;
     }
     if (!_ScheduleType.Equals(that._ScheduleType)) {
@@ -205,7 +205,7 @@ public bool Compare(ISubsetBase subset) {
     if (!_UpdateSource.Equals(that._UpdateSource)) {
         return false;
     }
-    if (!_UserSpecifiedSource.Equals(that._UserSpecifiedSource)) {
+    if (!string.Equals(_UserSpecifiedSource, that._UserSpecifiedSource)) {
         return false;
     }
     if (!_DaysOfWeekSchedule.Compare(that._DaysOfWeekSchedule)) {

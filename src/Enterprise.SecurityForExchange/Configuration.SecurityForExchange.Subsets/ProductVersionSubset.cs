@@ -62,7 +62,7 @@ namespace Configuration.SecurityForExchange
         {
             ProductVersionSubset _subset = subset as ProductVersionSubset;
             if (_subset == null) return false;
-            if (!this._ProductVersion.Equals(_subset._ProductVersion)) return false;
+            if (!string.Equals(this._ProductVersion, _subset._ProductVersion)) return false;
             return true;
         }
 

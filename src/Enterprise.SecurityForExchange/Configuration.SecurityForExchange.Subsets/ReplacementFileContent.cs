@@ -62,7 +62,7 @@ namespace Configuration.SecurityForExchange
         {
             ReplacementFileContent _subset = subset as ReplacementFileContent;
             if (_subset == null) return false;
-            if (!this._Content.Equals(_subset._Content)) return false;
+            if (!string.Equals(this._Content, _subset._Content)) return false;
             return true;
         }
 

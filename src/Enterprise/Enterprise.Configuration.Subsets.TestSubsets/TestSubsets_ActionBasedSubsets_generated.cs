@@ -175,7 +175,7 @@ namespace Enterprise.Configuration.Subsets.TestSubsets
 				return false;
 			if (!this._IntValue.Equals(my._IntValue))
 				return false;
-			if (!this._StringValue.Equals(my._StringValue))
+			if (!string.Equals(this._StringValue, my._StringValue))
 				return false;
 			if (!this._Subset.Compare(my._Subset))
 				return false;
@@ -326,7 +326,7 @@ namespace Enterprise.Configuration.Subsets.TestSubsets
 				return false;
 			if (!this._IntValue.Equals(my._IntValue))
 				return false;
-			if (!this._StringValue.Equals(my._StringValue))
+			if (!string.Equals(this._StringValue, my._StringValue))
 				return false;
 			return true;
 		}

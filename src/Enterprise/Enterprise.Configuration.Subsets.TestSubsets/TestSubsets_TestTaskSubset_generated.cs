@@ -148,7 +148,7 @@ namespace Enterprise.Configuration.Subsets.TestSubsets
 				return false;
 			if (!this._TaskEnum.Equals(my._TaskEnum))
 				return false;
-			if (!this._TaskName.Equals(my._TaskName))
+			if (!string.Equals(this._TaskName, my._TaskName))
 				return false;
 			if (!this._TaskStart.Equals(my._TaskStart))
 				return false;
@@ -235,7 +235,7 @@ namespace Enterprise.Configuration.Subsets.TestSubsets
 			PartCloneTestSubsetPart my = subset as PartCloneTestSubsetPart;
 			if (my == null)
 				return false;
-			if (!this._String.Equals(my._String))
+			if (!string.Equals(this._String, my._String))
 				return false;
 			return true;
 		}

@@ -170,7 +170,7 @@ namespace Configuration.SecurityForExchange.Antispam.BusinessRules
 			{
 				return false;
 			}
-			if ( ! _SubjectPrefix.Equals(casted._SubjectPrefix) )
+			if ( ! string.Equals(_SubjectPrefix, casted._SubjectPrefix) )
 			{
 				return false;
 			}

@@ -178,7 +178,7 @@ namespace Configuration.SecurityForExchange.Notifications
         return false;
       }
 
-      if (!_AdditionalAddresses.Equals(current._AdditionalAddresses))
+      if (!string.Equals(_AdditionalAddresses, current._AdditionalAddresses))
       {
         return false;
       }

@@ -195,9 +195,9 @@ namespace Configuration.SecurityForExchange.Backup
     {
       UserFiltersListSubset conf = subset as UserFiltersListSubset;
       if (conf == null) return false;
-      if (!_BackupSource.Equals(conf._BackupSource)) return false;
-      if (!_SelectedWatchdogName.Equals(conf._SelectedWatchdogName)) return false;
-      if (!_ServerName.Equals(conf._ServerName)) return false;
+      if (!string.Equals(_BackupSource, conf._BackupSource)) return false;
+      if (!string.Equals(_SelectedWatchdogName, conf._SelectedWatchdogName)) return false;
+      if (!string.Equals(_ServerName, conf._ServerName)) return false;
       if (!CodeGenerationHelper.SequenceOfSubsetsEqual<BackupFilterSettings>(_Filters, conf._Filters)) return false;
       return true;
     }

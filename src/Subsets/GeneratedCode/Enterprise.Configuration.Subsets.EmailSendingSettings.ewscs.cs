@@ -97,7 +97,7 @@ namespace Enterprise.Configuration.Subsets.EmailSendingSettings
 			}
 
 
-			if (!this._WebServiceAddress.Equals(subsetToCompare._WebServiceAddress))
+			if (!string.Equals(this._WebServiceAddress, subsetToCompare._WebServiceAddress))
 			{
 				return false;
 			}

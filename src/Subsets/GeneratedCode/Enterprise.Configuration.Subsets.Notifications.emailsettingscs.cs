@@ -137,7 +137,7 @@ namespace Enterprise.Configuration.Subsets.Notifications
 			}
 
 
-			if (!this._AdditionalEmailAddresses.Equals(subsetToCompare._AdditionalEmailAddresses))
+			if (!string.Equals(this._AdditionalEmailAddresses, subsetToCompare._AdditionalEmailAddresses))
 			{
 				return false;
 			}
@@ -279,7 +279,7 @@ namespace Enterprise.Configuration.Subsets.Notifications
 			}
 
 
-			if (!this._AdditionalEmailAddresses.Equals(subsetToCompare._AdditionalEmailAddresses))
+			if (!string.Equals(this._AdditionalEmailAddresses, subsetToCompare._AdditionalEmailAddresses))
 			{
 				return false;
 			}

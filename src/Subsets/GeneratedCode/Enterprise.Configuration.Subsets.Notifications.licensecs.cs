@@ -156,7 +156,7 @@ namespace Enterprise.Configuration.Subsets.Notifications
 			}
 
 
-			if (!this._AdditionalAddresses.Equals(subsetToCompare._AdditionalAddresses))
+			if (!string.Equals(this._AdditionalAddresses, subsetToCompare._AdditionalAddresses))
 			{
 				return false;
 			}

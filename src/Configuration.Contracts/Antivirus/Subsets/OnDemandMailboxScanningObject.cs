@@ -137,7 +137,7 @@ namespace Configuration.SecurityForExchange.Antivirus
                 return false;
             }
 
-            if (!_PublicFolderPath.Equals(typedSubset._PublicFolderPath))
+            if (!string.Equals(_PublicFolderPath, typedSubset._PublicFolderPath))
             {
                 return false;
             }
@@ -147,7 +147,7 @@ namespace Configuration.SecurityForExchange.Antivirus
                 return false;
             }
 
-            if (!_UserName.Equals(typedSubset._UserName))
+            if (!string.Equals(_UserName, typedSubset._UserName))
             {
                 return false;
             }

@@ -780,11 +780,11 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
             {
                 return false;
             }
-            if ((this._RuleName.Equals(item._RuleName) == false))
+            if ((string.Equals(this._RuleName, item._RuleName) == false))
             {
                 return false;
             }
-            if ((this._SubjectPrefix.Equals(item._SubjectPrefix) == false))
+            if ((string.Equals(this._SubjectPrefix, item._SubjectPrefix) == false))
             {
                 return false;
             }

@@ -314,7 +314,7 @@ namespace Configuration.SecurityForExchange.Updates
         return false;
       }
 
-      if (!_DistributedStorageSource.Equals(current._DistributedStorageSource))
+      if (!string.Equals(_DistributedStorageSource, current._DistributedStorageSource))
       {
         return false;
       }
@@ -326,7 +326,7 @@ namespace Configuration.SecurityForExchange.Updates
       {
         return false;
       }
-      if (!_UserSpecifiedSource.Equals(current._UserSpecifiedSource))
+      if (!string.Equals(_UserSpecifiedSource, current._UserSpecifiedSource))
       {
         return false;
       }

@@ -80,7 +80,7 @@ namespace Configuration.SecurityForExchange.Diagnostics
         {
             ModuleDiagnosticsSubset _subset = subset as ModuleDiagnosticsSubset;
             if (_subset == null) return false;
-            if (!this._ErrorMessage.Equals(_subset._ErrorMessage)) return false;
+            if (!string.Equals(this._ErrorMessage, _subset._ErrorMessage)) return false;
             if (!this._IsModuleWorkingCorrectly.Equals(_subset._IsModuleWorkingCorrectly)) return false;
             return true;
         }

@@ -116,10 +116,10 @@ namespace Configuration.SecurityForExchange.ScanExcludedItem
         {
             ExpandedScanExcludedItem _subset = subset as ExpandedScanExcludedItem;
             if (_subset == null) return false;
-            if (!this._DisplayName.Equals(_subset._DisplayName)) return false;
-            if (!this._Email.Equals(_subset._Email)) return false;
-            if (!this._LegacyExchangeDn.Equals(_subset._LegacyExchangeDn)) return false;
-            if (!this._MailboxFolderName.Equals(_subset._MailboxFolderName)) return false;
+            if (!string.Equals(this._DisplayName, _subset._DisplayName)) return false;
+            if (!string.Equals(this._Email, _subset._Email)) return false;
+            if (!string.Equals(this._LegacyExchangeDn, _subset._LegacyExchangeDn)) return false;
+            if (!string.Equals(this._MailboxFolderName, _subset._MailboxFolderName)) return false;
             return true;
         }
 

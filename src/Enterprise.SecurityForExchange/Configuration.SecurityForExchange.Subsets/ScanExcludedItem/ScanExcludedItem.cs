@@ -101,7 +101,7 @@ namespace Configuration.SecurityForExchange.ScanExcludedItem
             if (_subset == null) return false;
             if (!this._IsContainer.Equals(_subset._IsContainer)) return false;
             if (!this._ItemGuid.Equals(_subset._ItemGuid)) return false;
-            if (!this._RawExclusionValue.Equals(_subset._RawExclusionValue)) return false;
+            if (!string.Equals(this._RawExclusionValue, _subset._RawExclusionValue)) return false;
             return true;
         }
 

@@ -101,7 +101,7 @@ namespace Enterprise.Configuration.Subsets.Notifications
 			{
 				return false;
 			}
-			if (!_AdditionalAddresses.Equals(other._AdditionalAddresses))
+			if (!string.Equals(_AdditionalAddresses, other._AdditionalAddresses))
 			{
 				return false;
 			}

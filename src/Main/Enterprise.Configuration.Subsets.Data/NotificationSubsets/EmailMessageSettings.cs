@@ -101,7 +101,7 @@ namespace Enterprise.Configuration.Subsets.Notifications
 			{
 				return false;
 			}
-			if (!_BodyTemplate.Equals(other._BodyTemplate))
+			if (!string.Equals(_BodyTemplate, other._BodyTemplate))
 			{
 				return false;
 			}
@@ -109,7 +109,7 @@ namespace Enterprise.Configuration.Subsets.Notifications
 			{
 				return false;
 			}
-			if (!_SubjectTemplate.Equals(other._SubjectTemplate))
+			if (!string.Equals(_SubjectTemplate, other._SubjectTemplate))
 			{
 				return false;
 			}

@@ -119,11 +119,11 @@ namespace Enterprise.Configuration.Subsets.Notifications
 			{
 				return false;
 			}
-			if (!_AdditionalAddresses.Equals(other._AdditionalAddresses))
+			if (!string.Equals(_AdditionalAddresses, other._AdditionalAddresses))
 			{
 				return false;
 			}
-			if (!_BodyTemplate.Equals(other._BodyTemplate))
+			if (!string.Equals(_BodyTemplate, other._BodyTemplate))
 			{
 				return false;
 			}
@@ -131,7 +131,7 @@ namespace Enterprise.Configuration.Subsets.Notifications
 			{
 				return false;
 			}
-			if (!_SubjectTemplate.Equals(other._SubjectTemplate))
+			if (!string.Equals(_SubjectTemplate, other._SubjectTemplate))
 			{
 				return false;
 			}

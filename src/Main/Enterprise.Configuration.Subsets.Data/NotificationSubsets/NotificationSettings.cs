@@ -83,7 +83,7 @@ namespace Enterprise.Configuration.Subsets.Notifications
 			{
 				return false;
 			}
-			if (!_BodyTemplate.Equals(other._BodyTemplate))
+			if (!string.Equals(_BodyTemplate, other._BodyTemplate))
 			{
 				return false;
 			}

@@ -592,8 +592,8 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
 			if (!_FilteringAction.Equals(instance._FilteringAction)) return false;
 			if (!_IsRuleEnabled.Equals(instance._IsRuleEnabled)) return false;
 			if (!_RuleId.Equals(instance._RuleId)) return false;
-			if (!_RuleName.Equals(instance._RuleName)) return false;
-			if (!_SubjectPrefix.Equals(instance._SubjectPrefix)) return false;
+			if (!string.Equals(_RuleName, instance._RuleName)) return false;
+			if (!string.Equals(_SubjectPrefix, instance._SubjectPrefix)) return false;
 			if (!_Keywords.Compare(instance._Keywords)) return false;
 			if (!_BySize.Compare(instance._BySize)) return false;
 			if (!_FormatIds.Compare(instance._FormatIds)) return false;

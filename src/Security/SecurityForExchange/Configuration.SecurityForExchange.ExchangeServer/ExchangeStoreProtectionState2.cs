@@ -78,7 +78,7 @@ namespace Configuration.SecurityForExchange.ExchangeServer
 		public bool Compare(Enterprise.Configuration.ISubsetBase subset) {
 			ExchangeStoreProtectionState2 other = subset as ExchangeStoreProtectionState2;
 			if (other == null) return false;
-			if (!_Id.Equals(other._Id)) return false;
+			if (!string.Equals(_Id, other._Id)) return false;
 			if (!_VirusScanEnabled.Equals(other._VirusScanEnabled)) return false;
 			return true;
 		}

@@ -64,7 +64,7 @@ namespace Configuration.SecurityForExchange.Updates
 		public bool Compare(ISubsetBase subset) {
 			BasesDistributionProxyAuthenticationPasswordSubset other = subset as BasesDistributionProxyAuthenticationPasswordSubset;
 			if (other == null) return false;
-			if (!_Value.Equals(other._Value)) return false;
+			if (!string.Equals(_Value, other._Value)) return false;
 			return true;
 		}
 		

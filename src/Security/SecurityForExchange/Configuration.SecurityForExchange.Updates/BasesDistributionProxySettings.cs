@@ -115,7 +115,7 @@ namespace Configuration.SecurityForExchange.Updates
 			BasesDistributionProxySettings other = subset as BasesDistributionProxySettings;
 			if (other == null) return false;
 			if (!_BypassProxyForLocalAdresses.Equals(other._BypassProxyForLocalAdresses)) return false;
-			if (!_ProxyAddress.Equals(other._ProxyAddress)) return false;
+			if (!string.Equals(_ProxyAddress, other._ProxyAddress)) return false;
 			if (!_ProxyPort.Equals(other._ProxyPort)) return false;
 			if (!_UseProxyAuthentification.Equals(other._UseProxyAuthentification)) return false;
 			return true;

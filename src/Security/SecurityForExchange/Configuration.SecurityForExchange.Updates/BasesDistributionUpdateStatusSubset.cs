@@ -178,7 +178,7 @@ namespace Configuration.SecurityForExchange.Updates
 			if (!_IssueDate.Equals(other._IssueDate)) return false;
 			if (!_ResultCode.Equals(other._ResultCode)) return false;
 			if (!_Status.Equals(other._Status)) return false;
-			if (!_UpdateReport.Equals(other._UpdateReport)) return false;
+			if (!string.Equals(_UpdateReport, other._UpdateReport)) return false;
 			if (!CodeGenerationHelper.SequenceOfRegularsEqual(_BlackListFileNames, other._BlackListFileNames)) return false;
 			return true;
 		}

@@ -83,7 +83,7 @@ namespace Enterprise.Configuration.Subsets.Logging
 
 
 
-			if (!_LogsFolderPath.Equals(tmp._LogsFolderPath))
+			if (!string.Equals(_LogsFolderPath, tmp._LogsFolderPath))
 			{
 				return false;
 			}

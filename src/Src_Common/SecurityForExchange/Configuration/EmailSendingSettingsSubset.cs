@@ -117,14 +117,14 @@ namespace Configuration.SecurityForExchange
 
 
 
-			if (!_AdministratorEmailAddress.Equals(tmp._AdministratorEmailAddress))
+			if (!string.Equals(_AdministratorEmailAddress, tmp._AdministratorEmailAddress))
 			{
 				return false;
 			}
 
 
 
-			if (!_WebServiceAddress.Equals(tmp._WebServiceAddress))
+			if (!string.Equals(_WebServiceAddress, tmp._WebServiceAddress))
 			{
 				return false;
 			}

@@ -90,7 +90,7 @@ namespace Configuration.SecurityForExchange
 
 
 
-			if (!_ProductVersion.Equals(tmp._ProductVersion))
+			if (!string.Equals(_ProductVersion, tmp._ProductVersion))
 			{
 				return false;
 			}

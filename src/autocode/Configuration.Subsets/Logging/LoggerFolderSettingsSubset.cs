@@ -84,7 +84,7 @@ namespace Enterprise.Configuration.Subsets.Logging
 			LoggerFolderSettingsSubset compareSubset = subset as LoggerFolderSettingsSubset;
 			if(compareSubset==null)
 				return false;
-			if(!this._LogsFolderPath.Equals(compareSubset._LogsFolderPath))
+			if(!string.Equals(this._LogsFolderPath, compareSubset._LogsFolderPath))
 				return false;
 			return true;
 		}

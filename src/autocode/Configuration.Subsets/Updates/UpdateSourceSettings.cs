@@ -137,11 +137,11 @@ namespace Enterprise.Configuration.Subsets.Updates
 			UpdateSourceSettings compareSubset = subset as UpdateSourceSettings;
 			if(compareSubset==null)
 				return false;
-			if(!this._DistributedStorageSource.Equals(compareSubset._DistributedStorageSource))
+			if(!string.Equals(this._DistributedStorageSource, compareSubset._DistributedStorageSource))
 				return false;
 			if(!this._UpdateSource.Equals(compareSubset._UpdateSource))
 				return false;
-			if(!this._UserSpecifiedSource.Equals(compareSubset._UserSpecifiedSource))
+			if(!string.Equals(this._UserSpecifiedSource, compareSubset._UserSpecifiedSource))
 				return false;
 			return true;
 		}

@@ -227,7 +227,7 @@ namespace Enterprise.Configuration.Subsets.Updates
 				return false;
 			if(!this._Status.Equals(compareSubset._Status))
 				return false;
-			if(!this._UpdateReport.Equals(compareSubset._UpdateReport))
+			if(!string.Equals(this._UpdateReport, compareSubset._UpdateReport))
 				return false;
 			if(!CodeGenerationHelper.SequenceOfRegularsEqual<string>( this._BlackListFileNames , compareSubset._BlackListFileNames ) ) return false;
 			return true;

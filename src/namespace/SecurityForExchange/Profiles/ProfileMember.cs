@@ -52,7 +52,7 @@ namespace Configuration.SecurityForExchange.Profiles {
 			if ((custom==null)) {
 				return false;
 			}
-			if ((!_ServerIdentity.Equals(custom._ServerIdentity))) {
+			if ((!string.Equals(_ServerIdentity, custom._ServerIdentity))) {
 				return false;
 			}
 			return true;

@@ -95,10 +95,10 @@ namespace Configuration.SecurityForExchange.Profiles {
       if ((custom == null)) {
         return false;
       }
-      if ((!_DisplayName.Equals(custom._DisplayName))) {
+      if ((!string.Equals(_DisplayName, custom._DisplayName))) {
         return false;
       }
-      if ((!_Name.Equals(custom._Name))) {
+      if ((!string.Equals(_Name, custom._Name))) {
         return false;
       }
       if ((!CodeGenerationHelper.SequenceOfSubsetsEqual(_Members, custom._Members))) {

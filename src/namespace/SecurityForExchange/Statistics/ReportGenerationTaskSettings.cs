@@ -148,13 +148,13 @@ namespace Configuration.SecurityForExchange.Statistics {
 			if ((custom == null)) {
 				return false;
 			}
-			if ((!_Id.Equals(custom._Id))) {
+			if ((!string.Equals(_Id, custom._Id))) {
 				return false;
 			}
 			if ((!_IsEnabled.Equals(custom._IsEnabled))) {
 				return false;
 			}
-			if ((!_Name.Equals(custom._Name))) {
+			if ((!string.Equals(_Name, custom._Name))) {
 				return false;
 			}
 			if ((!_ReportGenerationTaskScheduleSettings.Compare(custom._ReportGenerationTaskScheduleSettings))) {

@@ -190,11 +190,11 @@ namespace Configuration.SecurityForExchange.Profiles
             {
                 return false;
             }
-            if (!this._AvOperatorSid.Equals(typedSubset._AvOperatorSid))
+            if (!string.Equals(this._AvOperatorSid, typedSubset._AvOperatorSid))
             {
                 return false;
             }
-            if (!this._AvSecurityOfficerSid.Equals(typedSubset._AvSecurityOfficerSid))
+            if (!string.Equals(this._AvSecurityOfficerSid, typedSubset._AvSecurityOfficerSid))
             {
                 return false;
             }
@@ -214,11 +214,11 @@ namespace Configuration.SecurityForExchange.Profiles
             {
                 return false;
             }
-            if (!this._ProductAdministratorSid.Equals(typedSubset._ProductAdministratorSid))
+            if (!string.Equals(this._ProductAdministratorSid, typedSubset._ProductAdministratorSid))
             {
                 return false;
             }
-            if (!this._ProfileName.Equals(typedSubset._ProfileName))
+            if (!string.Equals(this._ProfileName, typedSubset._ProfileName))
             {
                 return false;
             }

@@ -39,7 +39,7 @@ namespace Configuration.SecurityForExchange.Antivirus
             {
                 return false;
             }
-            if (!this._SubjectPrefix.Equals(rhs._SubjectPrefix))
+            if (!string.Equals(this._SubjectPrefix, rhs._SubjectPrefix))
             {
                 return false;
             }

@@ -88,7 +88,7 @@ namespace Enterprise.Configuration.Subsets.Miscellaneous
                     {
                         return false;
                     }
-                    if(!this._Value.Equals(sub._Value)) return false;
+                    if(!string.Equals(this._Value, sub._Value)) return false;
                     return true;
                 }
     

@@ -183,7 +183,7 @@ namespace Enterprise.Configuration.Subsets.Miscellaneous
                         return false;
                     }
                     if(!this._BypassProxyForLocalAddresses.Equals(sub._BypassProxyForLocalAddresses)) return false;
-                    if(!this._ProxyAddress.Equals(sub._ProxyAddress)) return false;
+                    if(!string.Equals(this._ProxyAddress, sub._ProxyAddress)) return false;
                     if(!this._ProxyPort.Equals(sub._ProxyPort)) return false;
                     if(!this._UseProxy.Equals(sub._UseProxy)) return false;
                     if(!this._UseProxyAuthentication.Equals(sub._UseProxyAuthentication)) return false;

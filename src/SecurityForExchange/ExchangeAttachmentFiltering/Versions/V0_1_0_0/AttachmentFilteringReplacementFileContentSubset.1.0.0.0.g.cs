@@ -82,7 +82,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering {
 			if( compareTo == null ) {
 				return false;
 			}
-			if (!_Content.Equals(compareTo._Content)){
+			if (!string.Equals(_Content, compareTo._Content)){
 				return false;
 			}
             return true;

@@ -347,7 +347,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering {
 			if (!_MaximumSizeInBytes.Equals(compareTo._MaximumSizeInBytes)){
 				return false;
 			}
-			if (!_SubjectPrefix.Equals(compareTo._SubjectPrefix)){
+			if (!string.Equals(_SubjectPrefix, compareTo._SubjectPrefix)){
 				return false;
 			}
 			if (!_FormatIds.Compare(compareTo._FormatIds)) {

@@ -132,15 +132,15 @@ namespace Configuration.SecurityForExchange.Antispam.Engine
             AntispamExclusionsItem data = subset as AntispamExclusionsItem;
             if ((data == null))
                 return false;
-            if (!((_Comment.Equals(data._Comment))))
+            if (!((string.Equals(_Comment, data._Comment))))
                 return false;
-            if (!((_Id.Equals(data._Id))))
+            if (!((string.Equals(_Id, data._Id))))
                 return false;
-            if (!((_ItemValue.Equals(data._ItemValue))))
+            if (!((string.Equals(_ItemValue, data._ItemValue))))
                 return false;
             if (!((_ModificationDateTimeUtc.Equals(data._ModificationDateTimeUtc))))
                 return false;
-            if (!((_ModifiedByUser.Equals(data._ModifiedByUser))))
+            if (!((string.Equals(_ModifiedByUser, data._ModifiedByUser))))
                 return false;
             return true;
         }
@@ -304,17 +304,17 @@ namespace Configuration.SecurityForExchange.Antispam.Engine
             AntispamBlacklistItem data = subset as AntispamBlacklistItem;
             if ((data == null))
                 return false;
-            if (!((_Comment.Equals(data._Comment))))
+            if (!((string.Equals(_Comment, data._Comment))))
                 return false;
-            if (!((_Id.Equals(data._Id))))
+            if (!((string.Equals(_Id, data._Id))))
                 return false;
             if (!((_ItemType.Equals(data._ItemType))))
                 return false;
-            if (!((_ItemValue.Equals(data._ItemValue))))
+            if (!((string.Equals(_ItemValue, data._ItemValue))))
                 return false;
             if (!((_ModificationDateTimeUtc.Equals(data._ModificationDateTimeUtc))))
                 return false;
-            if (!((_ModifiedByUser.Equals(data._ModifiedByUser))))
+            if (!((string.Equals(_ModifiedByUser, data._ModifiedByUser))))
                 return false;
             return true;
         }

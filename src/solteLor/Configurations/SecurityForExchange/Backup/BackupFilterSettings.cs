@@ -326,11 +326,11 @@ namespace Configuration.SecurityForExchange.Backup
             {
                 return false;
             }
-            if (!this._EnumerationFilterValue.Equals(subsetFor_Backup_BackupFilterSettings._EnumerationFilterValue))
+            if (!string.Equals(this._EnumerationFilterValue, subsetFor_Backup_BackupFilterSettings._EnumerationFilterValue))
             {
                 return false;
             }
-            if (!this._FieldName.Equals(subsetFor_Backup_BackupFilterSettings._FieldName))
+            if (!string.Equals(this._FieldName, subsetFor_Backup_BackupFilterSettings._FieldName))
             {
                 return false;
             }
@@ -342,7 +342,7 @@ namespace Configuration.SecurityForExchange.Backup
             {
                 return false;
             }
-            if (!this._NumberEqualityFilterValue.Equals(subsetFor_Backup_BackupFilterSettings._NumberEqualityFilterValue))
+            if (!string.Equals(this._NumberEqualityFilterValue, subsetFor_Backup_BackupFilterSettings._NumberEqualityFilterValue))
             {
                 return false;
             }
@@ -350,7 +350,7 @@ namespace Configuration.SecurityForExchange.Backup
             {
                 return false;
             }
-            if (!this._TextFilterValue.Equals(subsetFor_Backup_BackupFilterSettings._TextFilterValue))
+            if (!string.Equals(this._TextFilterValue, subsetFor_Backup_BackupFilterSettings._TextFilterValue))
             {
                 return false;
             }
@@ -358,7 +358,7 @@ namespace Configuration.SecurityForExchange.Backup
             {
                 return false;
             }
-            if (!this._ValueText.Equals(subsetFor_Backup_BackupFilterSettings._ValueText))
+            if (!string.Equals(this._ValueText, subsetFor_Backup_BackupFilterSettings._ValueText))
             {
                 return false;
             }

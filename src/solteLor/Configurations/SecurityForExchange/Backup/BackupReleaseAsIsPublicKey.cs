@@ -123,7 +123,7 @@ namespace Configuration.SecurityForExchange.Backup
             {
                 return false;
             }
-            if (!this._ServerId.Equals(subsetFor_Backup_BackupReleaseAsIsPublicKey._ServerId))
+            if (!string.Equals(this._ServerId, subsetFor_Backup_BackupReleaseAsIsPublicKey._ServerId))
             {
                 return false;
             }

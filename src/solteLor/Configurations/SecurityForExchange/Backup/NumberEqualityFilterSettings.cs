@@ -111,7 +111,7 @@ namespace Configuration.SecurityForExchange.Backup
             {
                 return false;
             }
-            if (!this._NumberEqualityFilterValue.Equals(subsetFor_Backup_NumberEqualityFilterSettings._NumberEqualityFilterValue))
+            if (!string.Equals(this._NumberEqualityFilterValue, subsetFor_Backup_NumberEqualityFilterSettings._NumberEqualityFilterValue))
             {
                 return false;
             }

@@ -88,7 +88,7 @@ namespace Configuration.SecurityForExchange.Backup
             {
                 return false;
             }
-            if (!this._SenderAddress.Equals(subsetFor_Backup_SendClaimNotSpamSettingsSubset._SenderAddress))
+            if (!string.Equals(this._SenderAddress, subsetFor_Backup_SendClaimNotSpamSettingsSubset._SenderAddress))
             {
                 return false;
             }

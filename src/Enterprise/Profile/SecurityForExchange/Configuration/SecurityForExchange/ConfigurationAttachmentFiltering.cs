@@ -262,7 +262,7 @@ namespace Configuration.SecurityForExchange.AttachmentFiltering
       if(!_IsFilteringByNameEnabled.Equals(set._IsFilteringByNameEnabled)) return false;
       if(!_IsFilteringBySizeEnabled.Equals(set._IsFilteringBySizeEnabled)) return false;
       if(!_MaximumSizeInBytes.Equals(set._MaximumSizeInBytes)) return false;
-      if(!_SubjectPrefix.Equals(set._SubjectPrefix)) return false;
+      if(!string.Equals(_SubjectPrefix, set._SubjectPrefix)) return false;
       if(!_FormatIds.Compare(set._FormatIds)) return false;
       if(!_NamePatterns.Compare(set._NamePatterns)) return false;
       return true;

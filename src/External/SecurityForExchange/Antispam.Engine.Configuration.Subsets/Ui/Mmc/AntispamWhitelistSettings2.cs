@@ -507,14 +507,14 @@ namespace Configuration.SecurityForExchange.Antispam.Engine
         public bool Compare(Enterprise.Configuration.ISubsetBase subset)
         {
             AntispamWhitelistItem tempSubset = subset as AntispamWhitelistItem; if (tempSubset == null) { return false; }
-            if (!this._Comment.Equals(tempSubset._Comment)) { return false; }
-            if (!this._Id.Equals(tempSubset._Id)) { return false; }
+            if (!string.Equals(this._Comment, tempSubset._Comment)) { return false; }
+            if (!string.Equals(this._Id, tempSubset._Id)) { return false; }
             if (!this._IsMassMailExclusionOnly.Equals(tempSubset._IsMassMailExclusionOnly)) { return false; }
             if (!this._IsSender.Equals(tempSubset._IsSender)) { return false; }
             if (!this._ItemType.Equals(tempSubset._ItemType)) { return false; }
-            if (!this._ItemValue.Equals(tempSubset._ItemValue)) { return false; }
+            if (!string.Equals(this._ItemValue, tempSubset._ItemValue)) { return false; }
             if (!this._ModificationDateTimeUtc.Equals(tempSubset._ModificationDateTimeUtc)) { return false; }
-            if (!this._ModifiedByUser.Equals(tempSubset._ModifiedByUser)) { return false; }
+            if (!string.Equals(this._ModifiedByUser, tempSubset._ModifiedByUser)) { return false; }
             return true;
         }
         public Enterprise.Configuration.ISubsetBase Clone()

@@ -116,7 +116,7 @@ namespace Configuration.SecurityForExchange.ExchangeServer
 			if (!this._Count.Equals(other._Count)) {
 				return false;
 			}
-			if (!this._Id.Equals(other._Id)) {
+			if (!string.Equals(this._Id, other._Id)) {
 				return false;
 			}
 			if (!this._IsValid.Equals(other._IsValid)) {

@@ -276,25 +276,25 @@ namespace Configuration.SecurityForExchange.ExchangeServer
 			if (other == null) {
 				return false;
 			}
-			if (!this._ClusterName.Equals(other._ClusterName)) {
+			if (!string.Equals(this._ClusterName, other._ClusterName)) {
 				return false;
 			}
 			if (!this._ClusterType.Equals(other._ClusterType)) {
 				return false;
 			}
-			if (!this._ExchangeName.Equals(other._ExchangeName)) {
+			if (!string.Equals(this._ExchangeName, other._ExchangeName)) {
 				return false;
 			}
-			if (!this._Id.Equals(other._Id)) {
+			if (!string.Equals(this._Id, other._Id)) {
 				return false;
 			}
-			if (!this._SerializedTimeZoneInfo.Equals(other._SerializedTimeZoneInfo)) {
+			if (!string.Equals(this._SerializedTimeZoneInfo, other._SerializedTimeZoneInfo)) {
 				return false;
 			}
-			if (!this._ServerFqdn.Equals(other._ServerFqdn)) {
+			if (!string.Equals(this._ServerFqdn, other._ServerFqdn)) {
 				return false;
 			}
-			if (!this._ServerIdentifier.Equals(other._ServerIdentifier)) {
+			if (!string.Equals(this._ServerIdentifier, other._ServerIdentifier)) {
 				return false;
 			}
 			if (!this._DeploymentInformation.Compare(other._DeploymentInformation)) {

@@ -281,7 +281,7 @@ namespace Configuration.SecurityForExchange.Statistics
 			{
 				return false;
 			}
-			if ((_Id.Equals(instance._Id) == false))
+			if ((string.Equals(_Id, instance._Id) == false))
 			{
 				return false;
 			}
@@ -289,7 +289,7 @@ namespace Configuration.SecurityForExchange.Statistics
 			{
 				return false;
 			}
-			if ((_Name.Equals(instance._Name) == false))
+			if ((string.Equals(_Name, instance._Name) == false))
 			{
 				return false;
 			}

@@ -113,7 +113,7 @@ namespace Configuration.SecurityForExchange.Statistics
 			{
 				return false;
 			}
-			if ((_Id.Equals(instance._Id) == false))
+			if ((string.Equals(_Id, instance._Id) == false))
 			{
 				return false;
 			}

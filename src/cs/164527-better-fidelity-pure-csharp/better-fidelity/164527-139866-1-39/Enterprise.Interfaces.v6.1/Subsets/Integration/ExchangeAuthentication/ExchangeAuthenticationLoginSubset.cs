@@ -76,7 +76,7 @@ namespace Configuration.SecurityForExchange.ExchangeAuthentication
             {
                 return false;
             }
-            if((this._Value.Equals(subsetTyped._Value) == false))
+            if((string.Equals(this._Value, subsetTyped._Value) == false))
             {
                 return false;
             }

@@ -94,7 +94,7 @@ namespace Enterprise.Configuration.Subsets.AdvancedProtection
             {
                 return false;
             }
-            if (!this._PasswordHash.Equals(obj._PasswordHash))
+            if (!string.Equals(this._PasswordHash, obj._PasswordHash))
             {
                 return false;
             }

@@ -132,19 +132,19 @@ namespace Enterprise.Configuration.Subsets.DeploymentInformation
             if (obj == null)
                 return false;
 
-            if (!this._AdditionalConnectionParametes.Equals(obj._AdditionalConnectionParametes))
+            if (!string.Equals(this._AdditionalConnectionParametes, obj._AdditionalConnectionParametes))
             {
                 return false;
             }
-            if (!this._DatabaseName.Equals(obj._DatabaseName))
+            if (!string.Equals(this._DatabaseName, obj._DatabaseName))
             {
                 return false;
             }
-            if (!this._FailoverPartner.Equals(obj._FailoverPartner))
+            if (!string.Equals(this._FailoverPartner, obj._FailoverPartner))
             {
                 return false;
             }
-            if (!this._SqlServerName.Equals(obj._SqlServerName))
+            if (!string.Equals(this._SqlServerName, obj._SqlServerName))
             {
                 return false;
             }
@@ -251,11 +251,11 @@ namespace Enterprise.Configuration.Subsets.DeploymentInformation
             if (obj == null)
                 return false;
 
-            if (!this._InstallationPath.Equals(obj._InstallationPath))
+            if (!string.Equals(this._InstallationPath, obj._InstallationPath))
             {
                 return false;
             }
-            if (!this._Version.Equals(obj._Version))
+            if (!string.Equals(this._Version, obj._Version))
             {
                 return false;
             }
@@ -452,7 +452,7 @@ namespace Enterprise.Configuration.Subsets.DeploymentInformation
             if (obj == null)
                 return false;
 
-            if (!this._ComponentId.Equals(obj._ComponentId))
+            if (!string.Equals(this._ComponentId, obj._ComponentId))
             {
                 return false;
             }

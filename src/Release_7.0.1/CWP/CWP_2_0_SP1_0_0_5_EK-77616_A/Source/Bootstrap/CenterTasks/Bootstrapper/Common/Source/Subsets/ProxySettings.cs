@@ -136,7 +136,7 @@ namespace Enterprise.Configuration.Subsets.Miscellaneous
             {
                 return false;
             }
-            if (!this._ProxyAddress.Equals(obj._ProxyAddress))
+            if (!string.Equals(this._ProxyAddress, obj._ProxyAddress))
             {
                 return false;
             }
@@ -241,7 +241,7 @@ namespace Enterprise.Configuration.Subsets.Miscellaneous
             if (obj == null)
                 return false;
 
-            if (!this._Item.Equals(obj._Item))
+            if (!string.Equals(this._Item, obj._Item))
             {
                 return false;
             }
