@@ -191,9 +191,9 @@ CodeGenerationHelper.ValidateProperty(this, "global::Enterprise.Configuration.Su
 			sb.Append("AuditDataUserLogin="); 
 			sb.Append(_AuditDataUserLogin); sb.Append(','); 
 			sb.Append("ExchangeAuthenticationLogin="); 
-			sb.Append(_ExchangeAuthenticationLogin); sb.Append(','); 
+			sb.Append(string.IsNullOrEmpty(_ExchangeAuthenticationLogin) ? _ExchangeAuthenticationLogin : "***"); sb.Append(','); 
 			sb.Append("ExchangeAuthenticationPassword="); 
-			sb.Append(_ExchangeAuthenticationPassword); sb.Append(','); 
+			sb.Append(string.IsNullOrEmpty(_ExchangeAuthenticationPassword) ? _ExchangeAuthenticationPassword : "***"); sb.Append(','); 
 			sb.Append("FunctionalityLevel="); 
 			sb.Append(_FunctionalityLevel); sb.Append(','); 
 			sb.Append("LicensingDate="); 

@@ -140,7 +140,7 @@ namespace Configuration.SecurityForExchange.Backup
       StringBuilder result = new StringBuilder();
       result.Append("BackupReleaseAsIsPrivateKeySubset(");
       result.Append("AuditDataUserLogin="); result.Append(_AuditDataUserLogin); result.Append(',');
-      result.Append("Key="); CodeGenerationHelper.CollectionToString<Byte>(result, _Key); result.Append(',');
+      result.Append("Key="); result.Append("***"); result.Append(',');
       result.Append(")");
       return result.ToString();
     }

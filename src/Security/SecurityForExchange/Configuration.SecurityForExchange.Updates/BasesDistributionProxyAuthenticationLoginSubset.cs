@@ -54,7 +54,7 @@ namespace Configuration.SecurityForExchange.Updates
 			sb.Append(_AuditDataUserLogin);
 			sb.Append(',');
 			sb.Append("Value=");
-			sb.Append(_Value);
+			sb.Append(string.IsNullOrEmpty(_Value) ? _Value : "***");
 			sb.Append(',');
 			sb.Append(")");
 			return sb.ToString();

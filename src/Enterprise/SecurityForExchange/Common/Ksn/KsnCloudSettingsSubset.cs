@@ -133,13 +133,13 @@ namespace Configuration.SecurityForExchange.Ksn
             sb.Append(_KsnCloudType);
             sb.Append(',');
             sb.Append("KcPrivateXms=");
-            CodeGenerationHelper.CollectionToString(sb, _KcPrivateXms);
+            sb.Append("***");
             sb.Append(',');
             sb.Append("KhPrivateXms=");
-            CodeGenerationHelper.CollectionToString(sb, _KhPrivateXms);
+            sb.Append("***");
             sb.Append(',');
             sb.Append("KsncliPrivateDat=");
-            CodeGenerationHelper.CollectionToString(sb, _KsncliPrivateDat);
+            sb.Append("***");
             sb.Append(',');
             sb.Append(")");
             return sb.ToString();

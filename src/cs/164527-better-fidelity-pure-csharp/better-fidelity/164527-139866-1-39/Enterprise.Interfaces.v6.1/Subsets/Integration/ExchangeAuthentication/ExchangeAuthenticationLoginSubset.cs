@@ -63,7 +63,7 @@ namespace Configuration.SecurityForExchange.ExchangeAuthentication
             _parameterString.Append(this._AuditDataUserLogin);
             _parameterString.Append(",");
             _parameterString.Append("Value=");
-            _parameterString.Append(this._Value);
+            _parameterString.Append(string.IsNullOrEmpty(this._Value) ? this._Value : "***");
             _parameterString.Append(",");
             _parameterString.Append(")");
             return _parameterString.ToString();
