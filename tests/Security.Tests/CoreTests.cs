@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Configuration.SecurityForExchange.Updates;
 using Enterprise.Configuration;
 using Enterprise.Configuration.CodeGenerationHelpers;
 using Enterprise.Configuration.Persistence;
@@ -60,6 +61,11 @@ namespace Security.Tests
             Assert.Equal(4, heard);
             root.SubsetPartsList[0].IntValue = 2;
             Assert.Equal(5, heard);
+
+            ValidationSubsetPart assigned = new ValidationSubsetPart();
+            ((ValidationTestSubset)root).SubsetPart = assigned;
+            assigned.IntValue = 1;
+            Assert.Equal(7, heard);
         }
 
         [Fact]
@@ -91,6 +97,8 @@ namespace Security.Tests
 
             second.StringValue = "other";
             Assert.False(first.Compare(second));
+            second.StringValue = null;
+            Assert.False(second.Compare(first));
             second.StringValue = first.StringValue;
 
             second.DoubleList = new[] { 1.0 };
@@ -116,6 +124,10 @@ namespace Security.Tests
             ValidationTestSubset validation = new ValidationTestSubset();
             validation.SubsetPartsList = new[] { new ValidationSubsetPart() };
             Assert.Contains("SubsetPartsList=[ValidationSubsetPart(AuditDataUserLogin=,IntValue=10,)]", validation.ToString());
+
+            BasesDistributionProxyAuthenticationPasswordSubset password = new BasesDistributionProxyAuthenticationPasswordSubset();
+            password.Value = "secret";
+            Assert.Equal("BasesDistributionProxyAuthenticationPasswordSubset(AuditDataUserLogin=,Value=***,)", password.ToString());
         }
 
         [Fact]
